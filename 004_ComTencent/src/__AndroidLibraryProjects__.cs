@@ -1,0 +1,3 @@
+using Android.Runtime;
+
+[assembly:global::Android.Runtime.ResourceDesignerAttribute ("LiteAVSDKUploadAndroid.Resource", IsApplication=false)]
