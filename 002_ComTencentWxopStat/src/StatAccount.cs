@@ -1,0 +1,32 @@
+using System;
+
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Wxop.Stat
+{
+    [Register("com/tencent/wxop/stat/StatAccount", DoNotGenerateAcw = true)]
+    public class StatAccount : Java.Lang.Object
+    {
+        internal static readonly JniPeerMembers _members = new XAPeerMembers("com/tencent/wxop/stat/StatAccount", typeof(StatAccount));
+
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        protected override IntPtr ThresholdClass
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected StatAccount(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}
