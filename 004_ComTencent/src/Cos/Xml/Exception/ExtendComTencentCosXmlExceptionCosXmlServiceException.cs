@@ -98,7 +98,6 @@ namespace Com.Tencent.Cos.Xml.Exception {
 			return cb_getHttpMessage;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetHttpMessage (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer, because the JNI caller owns native__this.

@@ -99,7 +99,6 @@ namespace Com.Tencent.Cos.Xml.Listener {
 			return cb_onFail_Lcom_tencent_cos_xml_exception_CosXmlClientException_Lcom_tencent_cos_xml_exception_CosXmlServiceException_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnFail_Lcom_tencent_cos_xml_exception_CosXmlClientException_Lcom_tencent_cos_xml_exception_CosXmlServiceException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			// The JNI caller owns all these handles, hence DoNotTransfer.
@@ -135,7 +134,6 @@ namespace Com.Tencent.Cos.Xml.Listener {
 			return cb_onSuccess_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnSuccess_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			// The boolean arrives as a plain value, so there is no reference to convert or

@@ -101,7 +101,6 @@ namespace Com.Tencent.Cos.Xml.Listener {
 			return cb_onFail_Lcom_tencent_cos_xml_model_CosXmlRequest_Lcom_tencent_cos_xml_exception_CosXmlClientException_Lcom_tencent_cos_xml_exception_CosXmlServiceException_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnFail_Lcom_tencent_cos_xml_model_CosXmlRequest_Lcom_tencent_cos_xml_exception_CosXmlClientException_Lcom_tencent_cos_xml_exception_CosXmlServiceException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			// DoNotTransfer, because all handles here are owned by the JNI caller for the length
@@ -141,7 +140,6 @@ namespace Com.Tencent.Cos.Xml.Listener {
 			return cb_onSuccess_Lcom_tencent_cos_xml_model_CosXmlRequest_Lcom_tencent_cos_xml_model_CosXmlResult_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnSuccess_Lcom_tencent_cos_xml_model_CosXmlRequest_Lcom_tencent_cos_xml_model_CosXmlResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::Com.Tencent.Cos.Xml.Listener.ICosXmlResultListener __this = global::Java.Lang.Object.GetObject<global::Com.Tencent.Cos.Xml.Listener.ICosXmlResultListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -288,7 +288,7 @@ namespace Com.Tencent.Cos.Xml.Transfer
 					// Java field holds its own reference to the string.
 					IntPtr native_value = JNIEnv.NewString (value);
 					try {
-						JNIEnv.SetField (Handle, eTag_jfieldId, new JValue (native_value));
+						JNIEnv.SetField (Handle, eTag_jfieldId, native_value);
 					} finally {
 						JNIEnv.DeleteLocalRef (native_value);
 					}

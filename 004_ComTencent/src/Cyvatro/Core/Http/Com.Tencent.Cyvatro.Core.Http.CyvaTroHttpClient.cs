@@ -216,7 +216,7 @@ namespace Com.Tencent.Cyvatro.Core.Http {
 				// handle before the Java constructor runs, which lets any callbacks from it reach
 				// this instance.
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			}
 
 			static IntPtr id_build;

@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Cos.Xml.Common {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.cos.xml.common']/class[@name='MetaDataDirective']"
+	[global::Android.Runtime.Register ("com/tencent/cos/xml/common/MetaDataDirective", DoNotGenerateAcw=true)]
+	public sealed class MetaDataDirective : global::Java.Lang.Enum {
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal MetaDataDirective (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/cos/xml/common/MetaDataDirective", typeof (MetaDataDirective));
+	}
+}

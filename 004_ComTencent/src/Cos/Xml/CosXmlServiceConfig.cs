@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Cos.Xml {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.cos.xml']/class[@name='CosXmlServiceConfig']"
+	[global::Android.Runtime.Register ("com/tencent/cos/xml/CosXmlServiceConfig", DoNotGenerateAcw=true)]
+	public sealed class CosXmlServiceConfig : global::Java.Lang.Object {
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal CosXmlServiceConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/cos/xml/CosXmlServiceConfig", typeof (CosXmlServiceConfig));
+	}
+}

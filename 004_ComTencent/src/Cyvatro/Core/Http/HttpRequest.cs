@@ -1,0 +1,63 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Cyvatro.Core.Http {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.cyvatro.core.http']/class[@name='HttpRequest']"
+	[global::Android.Runtime.Register ("com/tencent/cyvatro/core/http/HttpRequest", DoNotGenerateAcw=true)]
+	public class HttpRequest : global::Java.Lang.Object {
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected HttpRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.cyvatro.core.http']/class[@name='HttpRequest.Builder']"
+		[global::Android.Runtime.Register ("com/tencent/cyvatro/core/http/HttpRequest$Builder", DoNotGenerateAcw=true)]
+		public sealed class Builder : global::Java.Lang.Object {
+
+			internal static IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/cyvatro/core/http/HttpRequest$Builder", typeof (Builder));
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/cyvatro/core/http/HttpRequest", typeof (HttpRequest));
+	}
+}

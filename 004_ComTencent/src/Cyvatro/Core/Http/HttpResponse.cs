@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Cyvatro.Core.Http {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.cyvatro.core.http']/class[@name='HttpResponse']"
+	[global::Android.Runtime.Register ("com/tencent/cyvatro/core/http/HttpResponse", DoNotGenerateAcw=true)]
+	public sealed class HttpResponse : global::Java.Lang.Object {
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal HttpResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/cyvatro/core/http/HttpResponse", typeof (HttpResponse));
+	}
+}

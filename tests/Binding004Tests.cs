@@ -1,0 +1,121 @@
+using System;
+using Android.Runtime;
+using Com.Tencent.Cos.Xml;
+using Com.Tencent.Cos.Xml.Exception;
+using Com.Tencent.Cos.Xml.Listener;
+using Com.Tencent.Cos.Xml.Model;
+using Com.Tencent.Cos.Xml.Model.Bucket;
+using Com.Tencent.Cos.Xml.Model.Object;
+using Com.Tencent.Cos.Xml.Transfer;
+using Com.Tencent.Cyvatro.Core.Auth;
+using Com.Tencent.Stat;
+using Java.Interop;
+using Xunit;
+
+[Collection ("jni")]
+public class Binding004Tests {
+	const string Bucket = "examplebucket-1250000000";
+
+	static CosXmlService NewService () => new CosXmlService (null, null, new SessionCredentialProvider ());
+
+	// A CosXml object that Java hands to C#: wrapped by the interface's invoker.
+	static ICosXml FromJava () =>
+		Java.Lang.Object.GetObject<ICosXml> (JNIEnv.StartCreateInstance ("com/tencent/cos/xml/CosXmlService", "()V"), JniHandleOwnership.TransferLocalRef);
+
+	public static TheoryData<Action, string[]> CosRequests => new TheoryData<Action, string[]> {
+		{ () => NewService ().PutObject (new PutObjectRequest (Bucket, "dir/a.txt", "/sdcard/a.txt")), new[] {
+			"com/tencent/cos/xml/model/object/PutObjectRequest <init>.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V \"" + Bucket + "\", \"dir/a.txt\", \"/sdcard/a.txt\"",
+			"com/tencent/cos/xml/CosXmlSimpleService putObject.(Lcom/tencent/cos/xml/model/object/PutObjectRequest;)Lcom/tencent/cos/xml/model/object/PutObjectResult; com/tencent/cos/xml/model/object/PutObjectRequest" } },
+		{ () => NewService ().GetObject (Bucket, "dir/a.txt"), new[] {
+			"com/tencent/cos/xml/CosXmlSimpleService getObject.(Ljava/lang/String;Ljava/lang/String;)[B \"" + Bucket + "\", \"dir/a.txt\"" } },
+		{ () => NewService ().DeleteObject (new DeleteObjectRequest (Bucket, "dir/a.txt")), new[] {
+			"com/tencent/cos/xml/model/object/DeleteObjectRequest <init>.(Ljava/lang/String;Ljava/lang/String;)V \"" + Bucket + "\", \"dir/a.txt\"",
+			"com/tencent/cos/xml/CosXmlSimpleService deleteObject.(Lcom/tencent/cos/xml/model/object/DeleteObjectRequest;)Lcom/tencent/cos/xml/model/object/DeleteObjectResult; com/tencent/cos/xml/model/object/DeleteObjectRequest" } },
+		{ () => NewService ().DeleteBucket (new DeleteBucketRequest (Bucket)), new[] {
+			"com/tencent/cos/xml/model/bucket/DeleteBucketRequest <init>.(Ljava/lang/String;)V \"" + Bucket + "\"",
+			"com/tencent/cos/xml/CosXmlService deleteBucket.(Lcom/tencent/cos/xml/model/bucket/DeleteBucketRequest;)Lcom/tencent/cos/xml/model/bucket/DeleteBucketResult; com/tencent/cos/xml/model/bucket/DeleteBucketRequest" } },
+		{ () => FromJava ().DeleteBucket (new DeleteBucketRequest (Bucket)), new[] {
+			"com/tencent/cos/xml/model/bucket/DeleteBucketRequest <init>.(Ljava/lang/String;)V \"" + Bucket + "\"",
+			"com/tencent/cos/xml/CosXmlService deleteBucket.(Lcom/tencent/cos/xml/model/bucket/DeleteBucketRequest;)Lcom/tencent/cos/xml/model/bucket/DeleteBucketResult; com/tencent/cos/xml/model/bucket/DeleteBucketRequest" } },
+	};
+
+	[Theory]
+	[MemberData (nameof (CosRequests))]
+	public void CosRequestReachesJavaWithItsRequest (Action call, string[] expected)
+	{
+		var lines = JniTrace.Of (call);
+
+		Assert.Equal (expected, lines.GetRange (lines.Count - expected.Length, expected.Length));
+	}
+
+	[Fact]
+	public void UploadThroughTransferManagerReachesJava ()
+	{
+		var manager = new TransferManager (NewService (), null);
+
+		var lines = JniTrace.Of (() => manager.Upload (Bucket, "video/1.mp4", "/sdcard/1.mp4", null));
+
+		Assert.Equal (new[] {
+			"com/tencent/cos/xml/transfer/TransferManager upload.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/tencent/cos/xml/transfer/COSXMLUploadTask;"
+			+ " \"" + Bucket + "\", \"video/1.mp4\", \"/sdcard/1.mp4\", null"
+		}, lines);
+	}
+
+	[Fact]
+	public void SessionCredentialProviderIsHandedToTheServiceAndRefreshed ()
+	{
+		var lines = JniTrace.Of (() => {
+			var provider = new SessionCredentialProvider ();
+			new CosXmlService (null, null, provider);
+			provider.Refresh ();
+		});
+
+		Assert.Equal (new[] {
+			"com/tencent/cyvatro/core/auth/SessionCredentialProvider <init>.()V",
+			"com/tencent/cos/xml/CosXmlService <init>.(Landroid/content/Context;Lcom/tencent/cos/xml/CosXmlServiceConfig;Lcom/tencent/cyvatro/core/auth/CyvaTroCredentialProvider;)V"
+			+ " null, null, com/tencent/cyvatro/core/auth/SessionCredentialProvider",
+			"com/tencent/cyvatro/core/auth/BasicLifecycleCredentialProvider refresh.()V",
+		}, lines);
+	}
+
+	public static TheoryData<Action, string> StatAndMid => new TheoryData<Action, string> {
+		{ () => new StatMultiAccount (StatMultiAccount.AccountType.Custom, "user-1").SetBind ("13800000000"),
+			"com/tencent/stat/StatMultiAccount setBind.(Ljava/lang/String;)Lcom/tencent/stat/StatMultiAccount; \"13800000000\"" },
+		{ () => Com.Tencent.Mid.Util.Util.IsMidValid ("mid-1"),
+			"com/tencent/mid/util/Util isMidValid.(Ljava/lang/String;)Z \"mid-1\"" },
+	};
+
+	[Theory]
+	[MemberData (nameof (StatAndMid))]
+	public void StatAndMidCallsReachJava (Action call, string expected)
+	{
+		Assert.Equal (expected, JniTrace.Of (call) [^1]);
+	}
+
+	// The app's listener: a Java object of its own that implements the Java interface.
+	sealed class ResultListener : Java.Lang.Object, ICosXmlResultListener {
+		public CosXmlRequest Succeeded;
+
+		public ResultListener () : base (JNIEnv.StartCreateInstance (typeof (ResultListener), "()V"), JniHandleOwnership.TransferLocalRef) { }
+
+		public void OnFail (CosXmlRequest p0, CosXmlClientException p1, CosXmlServiceException p2) { }
+		public void OnSuccess (CosXmlRequest p0, CosXmlResult p1) => Succeeded = p0;
+	}
+
+	[Fact]
+	public void JavaCallbackReachesTheCsharpListener ()
+	{
+		var service = NewService ();
+		var request = new PutObjectRequest (Bucket, "dir/a.txt", "/sdcard/a.txt");
+		var listener = new ResultListener ();
+
+		var lines = JniTrace.Of (() => service.PutObjectAsync (request, listener));
+		JavaSide.Invoke (listener, "onSuccess", "(Lcom/tencent/cos/xml/model/CosXmlRequest;Lcom/tencent/cos/xml/model/CosXmlResult;)V", request, null);
+
+		Assert.Equal (new[] {
+			"com/tencent/cos/xml/CosXmlSimpleService putObjectAsync.(Lcom/tencent/cos/xml/model/object/PutObjectRequest;Lcom/tencent/cos/xml/listener/CosXmlResultListener;)V"
+			+ " com/tencent/cos/xml/model/object/PutObjectRequest, java/lang/Object"
+		}, lines);
+		Assert.Same (request, listener.Succeeded);
+	}
+}
