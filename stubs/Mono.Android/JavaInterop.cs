@@ -131,7 +131,12 @@ namespace Java.Interop
 		internal JniStaticMethods (string cls) { this.cls = cls; }
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Jvm.Call (cls, encodedMember, parameters);
-		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Jvm.Call<JniObjectReference> (cls, encodedMember, parameters);
+		// A static method returning its own class (a getInstance) returns that class's one instance.
+		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
+		{
+			Jvm.Call (cls, encodedMember, parameters);
+			return encodedMember.EndsWith (")L" + cls + ";") ? new JniObjectReference (Jvm.Instance (cls)) : default;
+		}
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Jvm.Call<bool> (cls, encodedMember, parameters);
 		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Jvm.Call<int> (cls, encodedMember, parameters);
 		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Jvm.Call<long> (cls, encodedMember, parameters);
@@ -322,6 +327,7 @@ namespace Java.Interop
 		}
 
 		internal static IntPtr ClassRef (string cls) => Intern ("class " + cls, () => new Entry { Class = cls });
+		internal static IntPtr Instance (string cls) => Intern ("instance " + cls, () => new Entry { Class = cls });
 
 		internal static IntPtr MemberId (IntPtr cls, string name, string signature) =>
 			Intern ($"member {ClassName (cls)} {name}.{signature}", () => new Entry { Class = ClassName (cls), Name = name, Signature = signature });

@@ -301,7 +301,7 @@ namespace Com.Tencent.Rtmp
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXVodPlayer']/property[@name='BufferDuration']"
-		public virtual float BufferDuration {
+		public virtual unsafe float BufferDuration {
 			[Register ("getBufferDuration", "()F", "GetGetBufferDurationHandler")]
 			get {
 				const string __id = "getBufferDuration.()F";
@@ -310,7 +310,7 @@ namespace Com.Tencent.Rtmp
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXVodPlayer']/property[@name='CurrentPlaybackTime']"
-		public virtual float CurrentPlaybackTime {
+		public virtual unsafe float CurrentPlaybackTime {
 			[Register ("getCurrentPlaybackTime", "()F", "GetGetCurrentPlaybackTimeHandler")]
 			get {
 				const string __id = "getCurrentPlaybackTime.()F";
@@ -319,7 +319,7 @@ namespace Com.Tencent.Rtmp
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXVodPlayer']/property[@name='Duration']"
-		public virtual float Duration {
+		public virtual unsafe float Duration {
 			[Register ("getDuration", "()F", "GetGetDurationHandler")]
 			get {
 				const string __id = "getDuration.()F";
@@ -328,7 +328,7 @@ namespace Com.Tencent.Rtmp
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXVodPlayer']/property[@name='Height']"
-		public virtual int Height {
+		public virtual unsafe int Height {
 			[Register ("getHeight", "()I", "GetGetHeightHandler")]
 			get {
 				const string __id = "getHeight.()I";
@@ -337,7 +337,7 @@ namespace Com.Tencent.Rtmp
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXVodPlayer']/property[@name='IsPlaying']"
-		public virtual bool IsPlaying {
+		public virtual unsafe bool IsPlaying {
 			[Register ("isPlaying", "()Z", "GetIsPlayingHandler")]
 			get {
 				const string __id = "isPlaying.()Z";
@@ -363,7 +363,7 @@ namespace Com.Tencent.Rtmp
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXVodPlayer']/property[@name='PlayableDuration']"
-		public virtual float PlayableDuration {
+		public virtual unsafe float PlayableDuration {
 			[Register ("getPlayableDuration", "()F", "GetGetPlayableDurationHandler")]
 			get {
 				const string __id = "getPlayableDuration.()F";
@@ -385,7 +385,7 @@ namespace Com.Tencent.Rtmp
 		}
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.tencent.rtmp']/class[@name='TXVodPlayer']/property[@name='Width']"
-		public virtual int Width {
+		public virtual unsafe int Width {
 			[Register ("getWidth", "()I", "GetGetWidthHandler")]
 			get {
 				const string __id = "getWidth.()I";

@@ -59,7 +59,7 @@ namespace Com.Tencent.Ugc
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers("com/tencent/ugc/TXUGCBase", typeof(TXUGCBase));
 
-		public static TXUGCBase Instance
+		public static unsafe TXUGCBase Instance
 		{
 			[Register("getInstance", "()Lcom/tencent/ugc/TXUGCBase;", "GetGetInstanceHandler")]
 			get

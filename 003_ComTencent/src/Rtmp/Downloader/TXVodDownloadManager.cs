@@ -61,7 +61,7 @@ namespace Com.Tencent.Rtmp.Downloader
         protected TXVodDownloadManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-        public static TXVodDownloadManager Instance
+        public static unsafe TXVodDownloadManager Instance
         {
             [Register("getInstance", "()Lcom/tencent/rtmp/downloader/TXVodDownloadManager;", "GetGetInstanceHandler")]
             get
