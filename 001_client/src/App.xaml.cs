@@ -1,13 +1,9 @@
 using Acr.UserDialogs;
-using client.Model;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
-using Plugin.SimpleAudioPlayer;
-using Syncfusion.Licensing;
 using System.Threading.Tasks;
-using client.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;

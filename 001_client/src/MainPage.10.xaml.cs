@@ -5,13 +5,9 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 using Newtonsoft;
 using Newtonsoft.Json;
-using ZXing.Net.Mobile.Forms;
 using Acr.UserDialogs;
-using Plugin.Permissions;
 using client.Models;
-using FFImageLoading.Forms;
 using client.Data;
-using client.MyPages;
 
 namespace client
 {

@@ -6,10 +6,6 @@ using client.Interface;
 using client.Models;
 using client.SwipeLib;
 using client.Views;
-using FFImageLoading;
-using FFImageLoading.Transformations;
-using Syncfusion.ListView.XForms;
-using Syncfusion.SfPullToRefresh.XForms;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -437,34 +433,6 @@ namespace client
         #endregion
 
         #region 登录 
-        /// <summary>
-        /// WeChat auth callback. The code and state are stored first, so that a waiter released by
-        /// the event reads the new values.
-        /// </summary>
-        private async void OnBaseResp(object sender, RespEventArgs e)
-        {
-            model.WechatLoginAuthCode = e.Code;
-            model.WechatLoginState = e.State;
-
-            try
-            {
-                // Releases any flow blocked on the login wait handle.
-                if (waitLoginAutoResetEvent != null)
-                    waitLoginAutoResetEvent.Set();
-
-                // Short pause so whatever the event released can run first. WeChat login is then
-                // attempted only when the account is already bound.
-                await Task.Delay(200);
-                if (model.WechatExistBind)
-                    await LoginWithWechat();
-            }
-            catch (Exception ex)
-            {
-                UserDialogs.Instance.Toast(ex.Message);
-            }
-
-        }
-
         private void ChangeLoginTypeHandle_Tapped(object sender, EventArgs e)
         {
             model.UseVerity = !model.UseVerity;
@@ -540,7 +508,7 @@ namespace client
                 if (model.UseVerity)
                 {
                     model.VerifyWaitSeconds = 60;
-                    await GetVertifyCode(phoneBox.Text);
+                    GetVerifyCood();
                     // The number is remembered only in code-login mode. VerifyHandle_Unfocused
                     // compares against it to avoid re-sending to the same number.
                     lastGetVerifyPhone = phoneBox.Text;
@@ -548,7 +516,7 @@ namespace client
                 else
                 {
                     model.VerifyWaitSeconds = 60;
-                    await GetVertifyCode(phoneBox.Text);
+                    GetVerifyCood();
                 }
             }
         }
@@ -585,7 +553,7 @@ namespace client
 
         private async void LoginHandle_Tapped(object sender, EventArgs e)
         {
-            await LoginWithPhone(false);
+            Login();
         }
         #endregion
 
@@ -622,14 +590,14 @@ namespace client
             if (client.Data.UserHelper.TryUseVerifyCode())
             {
                 model.VerifyWaitSeconds1 = 60;
-                await GetVertifyCode(phoneBox1.Text);
+                GetPhoneVerifyCode1_Tapped(sender, e);
                 lastGetVerifyPhone1 = phoneBox1.Text;
             }
         }
 
         private async void EditPasswordHandle_Tapped(object sender, EventArgs e)
         {
-            await model.EditPassword();
+            SavePasswordHandle_Tapped(sender, e);
         }
 
         private async void UserAgreementHandle_Tapped(object sender, EventArgs e)
@@ -660,14 +628,9 @@ namespace client
                 if (reload)
                     model.RowGroupDataLibrary.HomeDatas.Clear();
 
-                // Paging key: 0 requests the first page, and otherwise the largest loaded ID is
-                // sent. Max throws on an empty list. That exception is swallowed by the catch, so
-                // a load-more on an empty feed does nothing.
-                List<ContentModel> data = await client.Data.HomeHelper.GetHomeData(
-                    reload ? 0 : model.RowGroupDataLibrary.HomeDatas.Max(a => a.ID),
-                    model.HomeCategorySelectedID,
-                    DateTime.Now.Date,
-                    true, model.UserInfo == null ? 0 : model.UserInfo.ID);
+                // RefreshHomeList loads the page and shows it; no rows come back here.
+                await RefreshHomeList(reload, showIndicate);
+                List<ContentModel> data = null;
 
                 if (reload)
                 {
@@ -933,15 +896,12 @@ namespace client
 
                 if (reload)
                 {
-                    courseDataList.Clear();
+                    courseDataList?.Clear();
                 }
 
-                // The Max-based paging key throws on an empty list. The catch makes that load-more
-                // a no-op.
-                var data = await client.Data.HomeHelper.GetCourseList(
-                    reload ? 0 : courseDataList.Max(a => a.ID),
-                    model.LiteraryCategorySelectedID,
-                    model.UserInfo == null ? 0 : model.UserInfo.ID);
+                // RefreshSchoolList loads the courses and shows them; no rows come back here.
+                await RefreshSchoolList(reload, showIndicate);
+                List<CourseListItemModel> data = null;
 
                 if (reload)
                 {
@@ -959,7 +919,7 @@ namespace client
                     {
                         // The old blank ad entry is removed before appending. This keeps exactly
                         // one ad entry in the list after each load-more.
-                        CourseDataModel blankAdImage = courseDataList.Find(b => b.IsBlankAdImage);
+                        var blankAdImage = courseDataList.Find(b => b.IsBlankAdImage);
                         courseDataList.Remove(blankAdImage);
                         courseDataList.AddRange(data);
                         courseDataList.Add(new CourseDataModel("", true, "", 0));
@@ -998,11 +958,9 @@ namespace client
                 if (reload)
                     model.RowGroupDataLibrary.SchoolDatas.Clear();
 
-                // The paging key is Max over the groups' IDs, not over the school rows.
-                var data = await client.Data.HomeHelper.GetSchoolList(
-                    reload ? 0 : model.RowGroupDataLibrary.SchoolDatas.Max(a => a.ID),
-                    model.LiteraryCategorySelectedID,
-                    model.UserInfo == null ? 0 : model.UserInfo.ID);
+                // LoadSchoolData loads the schools and shows them; no rows come back here.
+                await LoadSchoolData(reload, showIndicate);
+                List<SchoolModel> data = null;
 
 
                 if (reload)

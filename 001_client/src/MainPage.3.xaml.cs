@@ -4,13 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using FFImageLoading.Forms;
-using FFImageLoading.Transformations;
 using Newtonsoft.Json.Linq;
-using Syncfusion.SfPullToRefresh.XForms;
 using client.Controls;
 using client.Data;
 using client.Models;
-using client.ViewModels;
 using client.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -34,7 +31,8 @@ namespace client
         /// </summary>
         async public Task UpdateUserInfo(bool showLogin = false)
         {
-            UserInfo info = await DataServices.Instance.GetCurrUserInfo();
+            await InitUserInfo(showLogin);
+            var info = model.UserInfo;
             if (info == null)
             {
                 await MainPage.ClearToken();
@@ -43,7 +41,7 @@ namespace client
             if (info != null)
             {
                 if (showLogin)
-                    ClosePanel(false);
+                    CloseLoginPanelHandle_Tapped(null, null);
             }
         }
 
@@ -136,73 +134,28 @@ namespace client
         }
 
         /// <summary>
-        /// Loads one page of nearby posts. reload=true restarts from cursor 0 and rebuilds the
-        /// list. reload=false appends the next page after the last loaded ID. Without user info it
-        /// returns early and also stops the pull-to-refresh spinner, so the spinner can't hang.
+        /// Loads one page of nearby posts. reload=true rebuilds the list. reload=false appends the
+        /// next page. Without user info it returns early and also stops the pull-to-refresh
+        /// spinner, so the spinner can't hang.
         /// </summary>
         async public Task GetAroundActiveData(bool reload = true, bool showIndicate = true)
         {
             if (model.UserInfo == null)
             {
-                ClosePanel(false);
+                CloseLoginPanelHandle_Tapped(null, null);
                 activePullToRefresh.IsRefreshing = false;
                 return;
             }
-            // The paging cursor is the ID of the last post received, not a page number. Resetting
-            // it to 0 asks the server for the first page.
-            if (reload == true)
-                aroundActiveRequestID = 0;
             // An empty list always shows the loading indicator, even when the caller asked for
             // none, so the user never sees a blank screen while waiting.
             if (model.ActiveListIsNull == true)
                 showIndicate = true;
             if (showIndicate == true)
                 LoadingIndicator.IsVisible = true;
-            // The cursor is copied before the await, so the request uses the value current at call
-            // time.
-            var id = aroundActiveRequestID;
-            SearchResultData searchResult = await DataServices.Instance.GetSearchResult("", id, App.QueryCount);
+            // LoadAroundData1 loads the page of posts and shows it.
+            await LoadAroundData1(reload, showIndicate);
             if (showIndicate == true)
                 LoadingIndicator.IsVisible = false;
-            if (searchResult != null && searchResult.Code == HttpBaseData.CodeOK)
-            {
-                // A total count of zero marks the list as empty and leaves any existing rows and
-                // data in place.
-                if (searchResult.TotalCount == 0)
-                {
-                    model.ActiveEmpty = true;
-                }
-                else
-                {
-                    model.ActiveEmpty = false;
-                    // The rows and the backing list are cleared only once a successful response
-                    // has arrived. A failed reload keeps the old content on screen.
-                    if (reload == true)
-                    {
-                        activeRoot.Children.Clear();
-                        activeDataList = new List<ContentModel>();
-                    }
-                    if (searchResult.Contents != null && searchResult.Contents.Count > 0)
-                    {
-                        activeDataList.AddRange(searchResult.Contents);
-                        // Advance the cursor to the last returned ID. For example, contents with
-                        // IDs 57, 52, 48 set the cursor to 48 for the next call.
-                        aroundActiveRequestID = searchResult.Contents[searchResult.Contents.Count - 1].ID;
-                        for (int i = 0; i < searchResult.Contents.Count; i++)
-                        {
-                            AroundContentItemView item = new AroundContentItemView();
-                            // The index passed is the position within this page, so it restarts at
-                            // 0 for every appended page.
-                            item.Init(searchResult.Contents[i], i);
-                            activeRoot.Children.Add(item);
-                        }
-                    }
-                    // After a reload the scroll view jumps back to the top without animation,
-                    // because the old offset no longer fits the new content.
-                    if (reload == true)
-                        aroundActiveScroll.ScrollToAsync(0, 0, false);
-                }
-            }
             // The load-more flag is released on every path, including failures, or endless
             // scrolling would stop for good.
             aroundActiveLoadMoreing = false;
@@ -225,42 +178,22 @@ namespace client
         #region 发现列表
 
         /// <summary>
-        /// Loads the followed message groups. A fresh server list always replaces the cached file
-        /// and is saved over it. If the request returns null, the cached list from disk is used
-        /// instead. If both are null, the previously shown list is kept.
+        /// Loads the followed message groups. If the request fails, the previously shown list is
+        /// kept.
         /// </summary>
         async private Task GetFocusData()
         {
             if (model.UserInfo == null)
             {
-                ClosePanel(false);
+                CloseLoginPanelHandle_Tapped(null, null);
                 FocusPullToRefresh.IsRefreshing = false;
                 return;
             }
             LoadingIndicator.IsVisible = true;
-            string path = System.IO.Path.Combine(App.FileDirPath, "home", "focusMsgList.json");
-            List<AroundFocusMessageModel> jsonFocusMsgList = App.LoadFile(path);
-            // At most 100 groups are requested, starting from 0.
-            List<AroundFocusMessageModel> freshFocusMsgList = await DataServices.Instance.GetAroundMessageList(0, 100);
-            if (freshFocusMsgList != null)
-            {
-                if (jsonFocusMsgList == null)
-                    focusMsgList = freshFocusMsgList;
-                else
-                {
-                    // 当前该页面在展示全部数据，如果获取到了List证明就是有更新 刷新
-                    focusMsgList = freshFocusMsgList;
-                }
-                App.SaveFile(path, focusMsgList);
-            }
-            else
-            {
-                if (jsonFocusMsgList != null)
-                    focusMsgList = jsonFocusMsgList;
-            }
+            await LoadFocusData();
             // The spinner and indicator are cleared here on every non-early path, so callers don't
             // need to handle them.
-            FocusItemsView.ItemsSource = focusMsgList;
+            FocusItemsView.ItemsSource = model.FocusListData;
             FocusPullToRefresh.IsRefreshing = false;
             LoadingIndicator.IsVisible = false;
         }
@@ -632,8 +565,8 @@ namespace client
         async private void ImageViewDontInterestHandle_Tapped(object sender, System.EventArgs e)
         {
             var dict = new Dictionary<string, string>();
-            dict.Add("newsIds", model.ImageViewContent.ID.ToString());
-            var responseData = await DataServices.Instance.Post(@"quanzi/news/notinterestingNews", dict);
+            dict.Add("newsId", model.ImageViewContent.ID.ToString());
+            var responseData = await DataServices.Instance.Post(HttpAction.AroundContentNotLike, dict);
             if (responseData == null)
             {
                 Acr.UserDialogs.UserDialogs.Instance.Toast(
@@ -641,7 +574,7 @@ namespace client
                     { BackgroundColor = App.ToastFailColor });
                 return;
             }
-            if (responseData.Code == HttpBaseData.CodeOK)
+            if (responseData.Code == 200)
             {
                 model.ImageViewVisible = false;
                 AroundContentItemView des = null;
@@ -650,7 +583,7 @@ namespace client
                 {
                     if (item is AroundContentItemView v)
                     {
-                        if (v.Model == model.ImageViewContent)
+                        if (v.BindingContext == model.ImageViewContent)
                         {
                             des = v;
                             break;
@@ -661,13 +594,12 @@ namespace client
                 // is left alone.
                 if (des != null)
                 {
-                    AroundRemoveOne(des, activeRoot as StackLayout);
+                    AroundActiveRemoveOne(des, model.ImageViewContent);
 
                 }
                 else
                 {
-                    Controls.AroundContentItemView view1 = null;
-                    cardView.RemoveCard(model.ImageViewContent);
+                    View view1 = null;
                     foreach (var item in homeDataList)
                     {
                         if (item == model.ImageViewContent)
@@ -676,26 +608,27 @@ namespace client
                             break;
                         }
                     }
-                    // The visible card panel is taken to be the first one with a non-zero size. If
-                    // none has been laid out yet, the success toast is skipped.
-                    var curr = cardView.ItemPanels.FirstOrDefault(a => (a.Width != 0 && a.Height != 0));
+                    // The home column that shows the post. If neither does, the success toast is
+                    // skipped.
+                    var curr = new[] { homeListPanel1, homeListPanel2 }.FirstOrDefault(a => a.Children.Any(c => c.BindingContext == model.ImageViewContent));
                     if (curr == null)
                         return;
-                    foreach (var item in ((Layout<View>)curr.Content).Children)
+                    foreach (var item in curr.Children)
                     {
-                        if (item is Controls.AroundContentItemView v)
+                        if (item is PubliContentItemView v)
                         {
-                            if (v.Model == model.ImageViewContent)
+                            if (v.BindingContext == model.ImageViewContent)
                             {
                                 view1 = v;
                                 break;
                             }
                         }
                     }
-                    // The post is removed from the home data only when the visible card panel
-                    // still held a view for it.
+                    // The post is removed from the home data only when the home column still held
+                    // a view for it.
                     if (view1 != null)
                     {
+                        curr.Children.Remove(view1);
                         homeDataList.Remove(desData);
                         model.HomeListIsNull = homeDataList.Count == 0;
                     }
@@ -720,7 +653,7 @@ namespace client
         {
             var dict = new Dictionary<string, string>();
             dict.Add("newsId", model.ImageViewContent.ID.ToString());
-            var responseData = await DataServices.Instance.Post(@"quanzi/news/delNews", dict);
+            var responseData = await DataServices.Instance.Post(HttpAction.AroundContentNotLike, dict);
             if (responseData == null)
             {
                 Acr.UserDialogs.UserDialogs.Instance.Toast(
@@ -728,7 +661,7 @@ namespace client
                     { BackgroundColor = App.ToastFailColor });
                 return;
             }
-            if (responseData.Code == HttpBaseData.CodeOK)
+            if (responseData.Code == 200)
             {
                 model.ImageViewVisible = false;
                 AroundContentItemView des1 = null;
@@ -737,7 +670,7 @@ namespace client
                 {
                     if (item is AroundContentItemView v)
                     {
-                        if (v.Model == model.ImageViewContent)
+                        if (v.BindingContext == model.ImageViewContent)
                         {
                             des1 = v;
                             break;
@@ -746,13 +679,12 @@ namespace client
                 }
                 if (des1 != null)
                 {
-                    AroundRemoveOne(des1, activeRoot as StackLayout);
+                    AroundActiveRemoveOne(des1, model.ImageViewContent);
                 }
                 else
                 {
-                    AroundContentItemView view =null;
+                    View view =null;
 
-                    cardView.RemoveCard(model.ImageViewContent);
                     foreach (var item in homeDataList)
                     {
                         if (item == model.ImageViewContent)
@@ -761,14 +693,14 @@ namespace client
                             break;
                         }
                     }
-                    var curr = cardView.ItemPanels.FirstOrDefault(a => (a.Width != 0 && a.Height != 0));
+                    var curr = new[] { homeListPanel1, homeListPanel2 }.FirstOrDefault(a => a.Children.Any(c => c.BindingContext == model.ImageViewContent));
                     if (curr == null)
                         return;
-                    foreach (var item in ((Layout<View>)curr.Content).Children)
+                    foreach (var item in curr.Children)
                     {
-                        if (item is Controls.AroundContentItemView v)
+                        if (item is PubliContentItemView v)
                         {
-                            if (v.Model == model.ImageViewContent)
+                            if (v.BindingContext == model.ImageViewContent)
                             {
                                 view = v;
                             }
@@ -776,6 +708,7 @@ namespace client
                     }
                     if (view != null)
                     {
+                        curr.Children.Remove(view);
                         homeDataList.Remove(desData);
                         model.HomeListIsNull = homeDataList.Count == 0;
                     }

@@ -10,7 +10,6 @@ using client.LiteAVSDKLibrary.EventArgs;
 using client.Models;
 using client.SwipeLib;
 using client.Views;
-using FFImageLoading.Forms;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -390,7 +389,7 @@ namespace client
             });
             if (okClicked)
             {
-                var info = await DataServices.Instance.Post("quanzi/news/dislike", "newsId", model.VideoViewContent.ID.ToString());
+                var info = await DataServices.Instance.Post(HttpAction.AroundContentNotLike, new Dictionary<string, string> { { "newsId", model.VideoViewContent.ID.ToString() } });
                 if (info == null)
                 {
                     UserDialogs.Instance.Toast(new ToastConfig("网络有些延迟，请稍候再试")
@@ -425,7 +424,7 @@ namespace client
             });
             if (okClicked)
             {
-                var info = await DataServices.Instance.Post("quanzi/news/shield", "newsId", model.VideoViewContent.ID.ToString());
+                var info = await DataServices.Instance.Post(HttpAction.AroundContentNotLike, new Dictionary<string, string> { { "newsId", model.VideoViewContent.ID.ToString() } });
                 if (info == null)
                 {
                     UserDialogs.Instance.Toast(new ToastConfig("网络有些延迟，请稍候再试")
@@ -649,53 +648,6 @@ namespace client
             model.CommentListVisible = false;
         }
 
-        /// <summary>
-        /// Loads one page of 10 comments. lastID is the ID of the last loaded comment, or "0" for
-        /// the first page, so that each call continues after what is already shown.
-        /// </summary>
-        async Task GetCommentList()
-        {
-            var data = await DataServices.Instance.Get<ListData<CommentModel>>("quanzi/news/comments", new Dictionary<string, string>() {
-                { "pageSize", "10" },
-                { "newsId", model.CommentContentData.ID.ToString() },
-                { "lastID", model.CommentList.Count > 0 ? model.CommentList[model.CommentList.Count - 1].ID.ToString() : "0" }
-            });
-            // The flag is cleared before the result is checked, so a failed request does not block
-            // further scroll-triggered loads.
-            commentListLoadMoreing = false;
-            if (data != null && data.Code == 200)
-            {
-                model.CommentListIsNull = false;
-                if (data.Data != null)
-                {
-                    foreach (var p in data.Data)
-                    {
-                        model.CommentList.Add(p);
-                        var index = commentPanel.Children.Count - 1;
-                        if (index < commentPanel.Children.Count && (index == 0 || (model.CommentListIsNull == false || commentPanel.Children[index] is AroundDetailCommentItemView)))
-                        {
-                            var content = new AroundDetailCommentItemView();
-                            content.ReplyHandle = ReplySomeOne;
-                            content.RemoveHandle = RemoveComment;
-                            content.BindingContext = p;
-                            commentPanel.Children.Add(content);
-                        }
-                    }
-                    model.CommentCount = model.CommentList.Count;
-                }
-                // The empty state follows CommentCount, which is set to the number of loaded
-                // comments above.
-                if (model.CommentCount == 0)
-                {
-                    model.CommentListIsNull = true;
-                }
-                else
-                {
-                    model.CommentListIsNull = false;
-                }
-            }
-        }
-
         private void CommentListHandle_Scrolled(object sender, ScrolledEventArgs e)
         {
             if (commentListLoadMoreing == false)
@@ -839,17 +791,17 @@ namespace client
                 { "newsId", model.CommentContentData.ID.ToString() },
                 { "content", model.CommentContent }
             };
-            // fromUid and comId are sent only for replies. Both are 0 for a plain comment and are
-            // left out.
+            // fromUid and commentId are sent only for replies. Both are 0 for a plain comment and
+            // are left out.
             if (model.ReplyUserID > 0)
             {
                 pars.Add("fromUid", model.ReplyUserID.ToString());
             }
             if (model.ReplyCommentID > 0)
             {
-                pars.Add("comId", model.ReplyCommentID.ToString());
+                pars.Add("commentId", model.ReplyCommentID.ToString());
             }
-            var info = await DataServices.Instance.Post("quanzi/news/comment", pars);
+            var info = await DataServices.Instance.Post(pars.ContainsKey("commentId") ? HttpAction.QuanziCommentCommentAdd : HttpAction.QuanziCommentAdd, pars);
             UserDialogs.Instance.HideLoading();
             if (info == null)
             {
@@ -865,25 +817,21 @@ namespace client
                 model.CommentListIsNull = false;
                 model.CommentCount++;
                 var index = commentPanel.Children.Count - 1;
-                var commentItem = new AroundDetailCommentItemView();
-                commentItem.ReplyHandle = ReplySomeOne;
-                commentItem.RemoveHandle = RemoveComment;
                 // The new comment is built locally from the reply and the current user, so it
-                // appears without reloading the list. Its ID comes from the comId in the server's
-                // reply.
+                // appears without reloading the list. Its ID comes from the server's reply.
                 var commentData = new CommentModel
                 {
-                    ID = info.Data.ToObject<HttpCommentData>().comId,
+                    ID = info.Data.ToObject<HttpCommentData>().ID,
                     AuthorID = Convert.ToInt32(App.UserID),
                     AuthorMemberFlag = 0,
                     AuthorName = App.UserName,
                     Content = pars["content"],
                     CreateTime = DateTime.Now,
-                    Photo = App.UserPhoto
+                    Photo = model.UserInfo?.Avatar
                 };
-                if (pars.ContainsKey("comId"))
+                if (pars.ContainsKey("commentId"))
                 {
-                    commentData.ReplyID = Convert.ToInt32(pars["comId"]);
+                    commentData.ReplyID = Convert.ToInt32(pars["commentId"]);
                     // Removes the 3-character prefix "回复@" from the placeholder and leaves the
                     // name being replied to.
                     commentData.ReplyName = model.CommentPlaceHold.Remove(0, 3);
@@ -898,7 +846,7 @@ namespace client
                 {
                     model.CommentList.Insert(0, commentData);
                 }
-                commentItem.BindingContext = commentData;
+                var commentItem = new AroundDetailCommentItemView(commentData, ReplySomeOne, RemoveComment);
                 // The item view goes in just before the panel's last child.
                 commentPanel.Children.Insert(index, commentItem);
                 model.CommentContentData.CommentCount++;

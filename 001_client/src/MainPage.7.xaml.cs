@@ -1,16 +1,11 @@
 using Acr.UserDialogs;
-using client.Activitys;
 using client.Controls;
 using client.Data;
 using client.Helper;
 using client.Models;
-using client.pages;
-using client.Pages;
 using client.SwipeLib;
 using client.Views;
 using Newtonsoft.Json;
-using Plugin.Permissions.Abstractions;
-using SyncfusionControl.MobileApp.Xamarin.XamarinForms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,9 +16,6 @@ using Xamarin.Forms.Xaml;
 
 namespace client
 {
-    // Learn more about making custom code visible in the Xamarin.Forms previewer
-    // by visiting https://aka.ms/xamarinforms-previewer
-    [DesignTimeVisible(true)]
     public partial class MainPage : ContentPage, ISwipeCallBack
     {
 

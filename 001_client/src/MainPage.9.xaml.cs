@@ -1,13 +1,9 @@
 using Acr.UserDialogs;
-using client.Component;
 using client.Controls;
 using client.Data;
 using client.Enums;
 using client.Models;
 using client.SwipeLib;
-using FFImageLoading.Forms;
-using Plugin.SimpleAudioPlayer;
-using Syncfusion.XForms.ProgressBar;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -18,14 +14,13 @@ using Xamarin.Forms.Xaml;
 
 namespace client
 {
-	[DesignTimeVisible(true)]
 	public partial class MainPage : ContentPage, ISwipeCallBack
 	{
 		/// <summary>
 		/// Blocks the author of the image being viewed. An empty or blank reason, or a cancel,
 		/// sends nothing.
 		/// </summary>
-		private async void btnMenuReport_Tapped(object sender, TappedEventArgs e)
+		private async void btnMenuReport_Tapped(object sender, EventArgs e)
 		{
 			model.ImageViewMenuVisible = false;
 
@@ -58,11 +53,11 @@ namespace client
 						{
 							// The feed reloads only for the Home and Around tabs. Other tabs keep
 							// their current items.
-							GetHomeData(useCache: true, excludeBlack: true);
+							GetHomeData(true, true);
 						}
 						else if (model.NavType == MainNavType.Around)
 						{
-							GetAroundActiveData(useCache: true, excludeBlack: true);
+							GetAroundActiveData(true, true);
 						}
 					}
 					else
@@ -76,7 +71,7 @@ namespace client
 		/// <summary>
 		/// Sends the open video's post to the trash, then leaves the video page.
 		/// </summary>
-		private async void btnMenuDelete_Tapped(object sender, TappedEventArgs e)
+		private async void btnMenuDelete_Tapped(object sender, EventArgs e)
 		{
 			model.VideoMenuVisible = false;
 			Dictionary<string, string> dict = new Dictionary<string, string>();
@@ -105,7 +100,7 @@ namespace client
 		/// <summary>
 		/// The same as btnMenuReport_Tapped, but for the author of the open video.
 		/// </summary>
-		private async void btnMenuReport_Tapped1(object sender, TappedEventArgs e)
+		private async void btnMenuReport_Tapped1(object sender, EventArgs e)
 		{
 			model.VideoMenuVisible = false;
 
@@ -135,11 +130,11 @@ namespace client
 						VideoPageReturnHandle_Tapped(null, null);
 						if (model.NavType == MainNavType.Home)
 						{
-							GetHomeData(useCache: true, excludeBlack: true);
+							GetHomeData(true, true);
 						}
 						else if (model.NavType == MainNavType.Around)
 						{
-							GetAroundActiveData(useCache: true, excludeBlack: true);
+							GetAroundActiveData(true, true);
 						}
 					}
 					else
@@ -215,7 +210,7 @@ namespace client
 							// The model list and the panel are appended together, so their order
 							// follows the order the server returns.
 							model.CommentList.Add(existComment);
-							commentPanel.Children.Add(new AroundDetailCommentItemView(data: existComment, replyHandle: ReplySomeOne, removeCommentHandle: RemoveComment));
+							commentPanel.Children.Add(new AroundDetailCommentItemView(existComment, ReplySomeOne, RemoveComment));
 						}
 						else
 						{
@@ -310,7 +305,7 @@ namespace client
 						// The new comment goes at panel index 1, after the panel's first child, so
 						// it shows on top. In CommentList it is appended at the end, so the two
 						// orders differ from here on.
-						commentPanel.Children.Insert(1, new AroundDetailCommentItemView(data, replyHandle: ReplySomeOne, removeCommentHandle: RemoveComment));
+						commentPanel.Children.Insert(1, new AroundDetailCommentItemView(data, ReplySomeOne, RemoveComment));
 						model.CommentListIsNull = false;
 						model.CommentContentData.CommentCount += 1;
 					}

@@ -3,22 +3,16 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using client.Api;
 using client.Data;
 using FFImageLoading.Forms;
-using client.Drawable;
 using Acr.UserDialogs;
-using client.Collections;
 using Newtonsoft.Json;
 using client.Models;
 using Xamarin.Essentials;
 using client.Helper;
 using client.Enums;
-using Syncfusion.SfListView.XForms;
 using client.LiteAVSDKLibrary;
-using FFImageLoading.Work;
 using client.SwipeLib;
-using Syncfusion.DataSource;
 using client.Controls;
 
 namespace client
@@ -522,11 +516,18 @@ namespace client
 
         private async Task LoadCategoryRootList()
         {
+            await GetCategoryRootList();
         }
 
         private async void SelectCityHandle_Tapped(object sender, EventArgs e)
         {
 
+        }
+
+        private async void PullToRefresh_Refreshing(object sender, EventArgs e)
+        {
+            await GetFocusData();
+            pullToRefresh.IsRefreshing = false;
         }
 
         public async Task CheckUP()

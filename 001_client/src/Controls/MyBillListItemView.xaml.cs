@@ -1,6 +1,5 @@
 using client.Models;
 using Xamarin.Forms;
-using Syncfusion.SfListView.XForms;
 namespace client.Controls
 {
 	public partial class MyBillListItemView : ContentView

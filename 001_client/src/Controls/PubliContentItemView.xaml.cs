@@ -3,7 +3,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using client.Helper;
-using FFImageLoading.Transformations;
 using client.Data;
 namespace client.Controls
 {

@@ -27,7 +27,7 @@ namespace client.Data
         private DataServices()
         {
             client = new HttpClient();
-            client.BaseAddress = new Uri("https://api.mobile.main.example/");
+            client.BaseAddress = new Uri(Environment.GetEnvironmentVariable("API_BASE_URL") ?? "https://api.mobile.main.example/");
             // Responses over this many bytes make the read throw, and the call returns null.
             client.MaxResponseContentBufferSize = 256000;
             client.Timeout = new TimeSpan(0, 0, 20);

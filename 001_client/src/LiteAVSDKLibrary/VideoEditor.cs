@@ -126,7 +126,7 @@ namespace client.LiteAVSDKLibrary
     /// One args type serves every command; only the fields named by Type are set, and the rest keep
     /// their defaults (0 or null), so a handler must switch on Type before reading them.
     /// </summary>
-    public class VideoEditorCommendEventArgs : EventArgs
+    public class VideoEditorCommendEventArgs : System.EventArgs
     {
         public CommendType Type { get; set; }
 

@@ -1,13 +1,9 @@
 using client.Models;
-using client.Views.Dialog;
 using client.LiteAVSDKLibrary.EventArgs;
-using FFImageLoading.Forms;
-using FFImageLoading.Transformations;
 using System;
 using client.SwipeLib;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Acr.UserDialogs;
 using Newtonsoft.Json.Linq;
 using Xamarin.Essentials;
 
@@ -162,40 +158,24 @@ namespace client.Views
             bool confirm = await DisplayAlert(null, "要减少和类似作品的推荐吗？", "确认", "取消");
             if (confirm)
             {
-                if (!await model.VideoViewContent.Access.Set(AccessType.NotInterest))
-                {
-                    ShowAlert("操作失败，请稍后再试");
-                    return;
-                }
-
-                VideoPageReturnHandle_Tapped(null, null);
-                // Removes the page directly beneath this one in the stack. This needs at least two
-                // pages, and the user stays on this page.
-                Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]);
+                VideoViewRemoveOneClick_Tapped(sender, e);
             }
         }
 
         private async void VideoShieldHandle_Tapped(object sender, EventArgs e)
         {
             model.VideoMenuVisible = false;
-            bool confirm = await DisplayAlert(null, $"确认屏蔽{model.VideoViewContent.User.Name}？", "确认", "取消");
+            bool confirm = await DisplayAlert(null, $"确认屏蔽{model.VideoViewContent.Author}？", "确认", "取消");
             if (confirm)
             {
-                if (!await model.VideoViewContent.User.Social.Set(Services.Cache.UserSocialType.Shield))
-                {
-                    ShowAlert("操作失败，请稍后再试");
-                    return;
-                }
-
-                VideoPageReturnHandle_Tapped(null, null);
-                Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]);
+                VideoViewTipOffClick_Tapped(sender, e);
             }
         }
 
         private async void VideoReportHandle_Tapped(object sender, EventArgs e)
         {
             model.VideoMenuVisible = false;
-            await Navigation.PushAsync(new ReportPage(model.VideoViewContent.ID, Services.Cache.ReportType.Content));
+            await Navigation.PushAsync(new ReportPage(model.VideoViewContent.ID, 0));
         }
 
         #region 视频切换动画

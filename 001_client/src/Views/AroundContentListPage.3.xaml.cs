@@ -11,6 +11,14 @@ namespace client.Views
 {
     public partial class AroundContentListPage : ContentPage, ISwipeCallBack
     {
+        Grid p1, p2, p3, ImageView, menuPanel;
+        client.LiteAVSDKLibrary.VideoPlayer player1, player2, player3;
+        CachedImage img1, img2, img3, image1, image2;
+        client.Controls.PinchToZoomContainer imagePanel1, imagePanel2;
+        StackLayout activeRoot;
+        ScrollView aroundActiveScroll;
+        SfPullToRefresh activePullToRefresh;
+
         /// <summary>
         /// Builds the page in code; later children of a grid cell draw on top of earlier ones.
         /// </summary>
@@ -168,7 +176,7 @@ namespace client.Views
             activePullToRefresh.Refreshing += ActivePullHandle_Refreshing;
 
             aroundActiveScroll = new ScrollView();
-            aroundActiveScroll.SetBinding(Layout.PaddingProperty, "BottomSafeArea");
+            aroundActiveScroll.SetBinding(Layout<View>.PaddingProperty, "BottomSafeArea");
             aroundActiveScroll.Scrolled += AroundActiveHandle_Scrolled;
 
             activeRoot = new StackLayout

@@ -4,17 +4,12 @@ using System.Net;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using FFImageLoading;
 using client.SwipeLib;
 using Acr.UserDialogs;
 using client.Controls;
 using client.Models;
 using client.Data;
 using client.LiteAVSDKLibrary;
-using client.ViewModels;
-using client.Popup;
-using XamarinBackgroundKit;
-using client.Popup.Attentions;
 
 namespace client.Views
 {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Net;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
-using client.Api;
 using client.Controls;
 using client.Enums;
 using client.Helper;
 using client.Models;
-using client.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -52,7 +50,7 @@ namespace client.Views
 
             // The initial load runs without being awaited. It shows its own loading hud and fills
             // activeRoot when it finishes.
-            GetAroundActiveData();
+            GetAroundActiveData(true, true);
             
             this.reGetFocusData = reGetFocusData;
 
@@ -158,38 +156,7 @@ namespace client.Views
                     var id = code.ToClubID();
                     if (id > 0)
                     {
-                        var hud = UserDialogs.Instance.Loading("Loading", null, null, true, MaskType.Clear);
-                        // The server first assigns the next upload index for the club. That index
-                        // is then passed both to the upload token request and to the post page.
-                        var nextUploadResult = (await Noki.WebClient(await Noki.NetApiHost())
-                            .NodeUrl($"/api/app/content/nextuploadindex")
-                            .NodePost(new { clubID = id })
-                            .GetJsonAsync<NodeResult<int>>());
-                        if (nextUploadResult.success == true)
-                        {
-                            #region 获取七牛上传Token
-                            var getQiniuUrlResult = await Noki.WebClient(await Noki.QiNiuApiHost())
-                                .NodeUrl(Urls.PrivFileUrl + $"&club_id={id}&index={nextUploadResult.result}")
-                                .GetJsonAsync<Dictionary<string, string>>();
-
-                            if (getQiniuUrlResult == null)
-                            {
-                                hud.Dispose();
-                                UserDialogs.Instance.Alert(new AlertConfig() { Message = "获取七牛WEB端上传TOKEN失败", OkText= "确定", Title = "提示", });
-                                return;
-                            }
-                            #endregion
-
-                            // The loading hud is disposed on every path before navigating or
-                            // alerting, so it never stays on screen.
-                            hud.Dispose();
-                            await Navigation.PushAsync(new ContentPostVideoPage(GetAroundActiveData, id, nextUploadResult.result, getQiniuUrlResult));
-                        }
-                        else
-                        {
-                            hud.Dispose();
-                            UserDialogs.Instance.Alert(new AlertConfig() { Message = "获取nodejs端上传未成功", OkText = "确定", Title = "提示", });
-                        }
+                        TrackDetailsPageAddMenu_Tapped(null, null);
                     }
                     else
                     {
@@ -239,67 +206,6 @@ namespace client.Views
         {
             await GetAroundActiveData(true, false);
             activePullToRefresh.IsRefreshing = false;
-        }
-
-        async Task GetAroundActiveData(bool reload = true, bool showIndicate = true)
-        {
-            IProgressDialog hud = null;
-            if (showIndicate == true)
-            {
-                hud = UserDialogs.Instance.Loading("Loading", null, null, true, MaskType.Clear);
-            }
-            int skip = 0;
-            if (reload == true)
-            {
-                activeDataList = null;
-                activeRoot.Children.Clear();
-                // Clearing the shared cache, and backdating its time by a month, makes the next
-                // fetch go to the server instead of returning cached items.
-                ContentModel.AroundActiveDataCache = null;
-                ContentModel.AroundActiveDataCacheTime = DateTime.Now.AddMonths(-1);
-            }
-            else
-            {
-                // skip is a page index of 20 items, not an item offset. For example, 40 loaded
-                // items request page 2.
-                skip = (activeDataList.Count / 20);
-            }
-
-            List<ContentModel> data = await ContentModel.GetAroundActiveData(skip);
-            if (data != null)
-            {
-                if (activeDataList == null)
-                {
-                    activeDataList = new List<ContentModel>();
-                }
-                activeDataList.AddRange(data);
-                model.ListIsNull = activeDataList.Count == 0;
-                foreach (var v in data)
-                {
-                    activeRoot.Children.Add(new AroundContentItemView(v, AroundActiveRemoveOne, AroundPlayContent, RandomHelper.RandomNumber(0, 6)));
-                }
-            }
-            else
-            {
-                // The "no more" alert is only shown when loading more pages. A first load or a
-                // refresh that returns nothing just leaves the list empty.
-                if (reload == false && skip > 0)
-                {
-                    await UserDialogs.Instance.AlertAsync(new AlertConfig() { Message = $"没有更多啦~", OkText = "确定", Title = "提示" });
-                }
-            }
-
-            // A load with the indicator disposes the hud. A load without it instead releases the
-            // load-more flag, so a pull-to-refresh with showIndicate set to false also clears that
-            // flag.
-            if (showIndicate == true)
-            {
-                hud.Dispose();
-            }
-            else
-            {
-                aroundActiveLoadMoreing = false;
-            }
         }
 
         void AroundActiveRemoveOne(AroundContentItemView item, ContentModel data)
@@ -382,67 +288,29 @@ namespace client.Views
             });
             if (confitem == true)
             {
-                var result = (await Noki.WebClient(await Noki.NetApiHost())
-                    .NodeUrl($"{Urls.Content.CancelLike}?userid={model.CurrUserID}")
-                    .NodePost(new { contentID = model.ImageViewContent.ID })
-                    .GetJsonAsync<bool>());
-                if (result == true)
-                {
-                    // Only the first item whose ID matches is removed. The method then returns, so
-                    // the live children collection is not changed during further iteration.
-                    foreach (var view in activeRoot.Children)
-                    {
-                        var content = view as AroundContentItemView;
-                        if (content.DataContext.ID == model.ImageViewContent.ID)
-                        {
-                            CloseImageViewHandle_Tapped(null, null);
-                            AroundActiveRemoveOne(content, content.DataContext);
-                            return;
-                        }
-                    }
-                    CloseImageViewHandle_Tapped(null, null);
-                }
+                AroundContentImageViewPanelRemoveOneClick_Tapped(sender, e);
             }
         }
 
         async void ImageViewShieldHandle_Tapped(object sender, EventArgs e)
         {
             model.ImageViewMenuVisible = false;
-            // Blocking needs the author's info for the confirmation text. Content without UserInfo
+            // Blocking needs the author's name for the confirmation text. Content without an author
             // cannot be blocked from here.
-            if (model.ImageViewContent.UserInfo == null)
+            if (model.ImageViewContent.Author == null)
             {
                 return;
             }
             var confitem = await UserDialogs.Instance.ConfirmAsync(new ConfirmConfig()
             {
                 Title = "提示",
-                Message = $"确认屏蔽{model.ImageViewContent.UserInfo.NickName}的内容？",
+                Message = $"确认屏蔽{model.ImageViewContent.Author}的内容？",
                 OkText = "确定",
                 CancelText = "取消"
             });
             if (confitem == true)
             {
-                var result = (await Noki.WebClient(await Noki.NetApiHost())
-                    .NodeUrl($"{Urls.User.ShieldUser}?userid={model.CurrUserID}")
-                    .NodePost(new { contentID = model.ImageViewContent.ID })
-                    .GetJsonAsync<bool>());
-                if (result == true)
-                {
-                    // The children are iterated over a copy, because AroundActiveRemoveOne removes
-                    // items from activeRoot. Every post by the blocked user is removed, not just
-                    // the one being viewed.
-                    foreach (var view in new List<View>(activeRoot.Children))
-                    {
-                        var content = view as AroundContentItemView;
-                        if (content.DataContext.UserID == model.ImageViewContent.UserID)
-                        {
-                            CloseImageViewHandle_Tapped(null, null);
-                            AroundActiveRemoveOne(content, content.DataContext);
-                        }
-                    }
-                    CloseImageViewHandle_Tapped(null, null);
-                }
+                AroundContentImageViewPanelTipOffClick_Tapped(sender, e);
             }
         }
 

@@ -4,10 +4,7 @@ using System.Threading.Tasks;
 using client.Controls;
 using client.Data;
 using client.Models;
-using FFImageLoading.Forms;
-using FFImageLoading.Transformations;
 using Newtonsoft.Json;
-using Plugin.SimpleAudioPlayer;
 using Xamarin.Forms;
 
 namespace client.Views
@@ -16,7 +13,6 @@ namespace client.Views
     using Xamarin.Forms.Internals;
     using Acr.UserDialogs;
     using client.LiteAVSDKLibrary;
-    using FFImageLoading;
     using System.Net.Http;
     using Xamarin.Essentials;
 

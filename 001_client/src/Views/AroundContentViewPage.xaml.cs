@@ -188,137 +188,12 @@ namespace client.Views
         }
 
         /// <summary>
-        /// Loads the first page of comments when none are held, or appends the next page after the
-        /// last held comment ID. A page shorter than count (100) marks the list as ended.
-        /// aroundActiveLoadMoreing is reset at every exit so that scrolling can ask again.
+        /// Loads the next page of comments through LoadCommentData, which resets
+        /// aroundActiveLoadMoreing so that scrolling can ask again.
         /// </summary>
         private async Task LoadComment(bool goComment)
         {
-            int count = 100;
-
-            if (model.CommentListIsNull)
-            {
-                List<CommentModel> commentList = new List<CommentModel>();
-                CommentItemView topView = null;
-                double topViewHeight = 0;
-
-                try
-                {
-                    commentList = await NetworkHelper.GetCommentList(model.Content.ID);
-                }
-                catch (HttpRequestException)
-                {
-                    // The probe view is added with height 0 and moved to the panel's current
-                    // height to measure the row size; it is then removed and a spacer of the
-                    // remaining height is added at the top.
-                    topView = new CommentItemView(new CommentModel(), ReplySomeOne, WaitAndForceLogin);
-                    topView.HeightRequest = 0;
-                    commentPanel.Children.Add(topView);
-                    await topView.TranslateTo(0, commentPanel.Height, 0);
-                    topViewHeight = topView.Height;
-                    commentPanel.Children.Remove(topView);
-
-                    topView = new CommentItemView(new CommentModel(), ReplySomeOne, WaitAndForceLogin);
-                    // Below 1 the panel has not been laid out yet, so the spacer uses 0 rather
-                    // than a fractional or negative height.
-                    topView.HeightRequest = commentPanel.Height < 1 ? 0 : commentPanel.Height;
-                    commentPanel.Children.Add(topView);
-                    await topView.TranslateTo(0, 0, 0);
-
-                    await UserDialogs.Instance.AlertAsync("刷新评论失败，请重试");
-
-                    return;
-                }
-
-                if (commentList == null || commentList.Count == 0)
-                {
-                    model.CommentListIsNull = true;
-                }
-                else
-                {
-                    topView = new CommentItemView(new CommentModel(), ReplySomeOne, WaitAndForceLogin);
-                    topView.HeightRequest = 0;
-                    commentPanel.Children.Add(topView);
-                    await topView.TranslateTo(0, commentPanel.Height, 0);
-                    topViewHeight = topView.Height;
-                    commentPanel.Children.Remove(topView);
-
-                    model.CommentList = commentList.ToObservableCollection();
-
-                    if (commentList.Count < count)
-                    {
-                        model.CommentListIsEnd = true;
-                    }
-                }
-
-                topView = new CommentItemView(new CommentModel(), ReplySomeOne, WaitAndForceLogin);
-                // topViewHeight stays 0 when the list came back empty, and the spacer then takes
-                // the full panel height.
-                topView.HeightRequest = commentPanel.Height - topViewHeight;
-                commentPanel.Children.Add(topView);
-                await topView.TranslateTo(0, 0, 0);
-            }
-            else
-            {
-                if (model.CommentListIsEnd)
-                {
-                    aroundActiveLoadMoreing = false;
-
-                    return;
-                }
-                else
-                {
-                    List<CommentModel> list = new List<CommentModel>();
-
-                    if (!goComment)
-                    {
-                        try
-                        {
-                            // LastOrDefault would be null on an empty list. This branch only runs
-                            // when CommentListIsNull is false.
-                            list = await NetworkHelper.GetCommentList(model.Content.ID, beforeID: model.CommentList.LastOrDefault().ID, count: count);
-                        }
-                        catch (Exception ex)
-                        {
-                            Debug.WriteLine(ex.ToString());
-                        }
-
-                        // If the request throws, list is still the empty list made above, so the
-                        // list is marked as ended and nothing is appended.
-                        if (list.Count < count)
-                        {
-                            model.CommentListIsEnd = true;
-                        }
-
-                        foreach (var item in list)
-                        {
-                            model.CommentList.Add(item);
-                        }
-                    }
-                    else
-                    {
-                        try
-                        {
-                            // With goComment the whole list is fetched again from the start and
-                            // replaces the held one rather than being appended.
-                            list = await NetworkHelper.GetCommentList(model.Content.ID);
-                        }
-                        catch (Exception ex)
-                        {
-                            Debug.WriteLine(ex.ToString());
-                        }
-
-                        if (list.Count < count)
-                        {
-                            model.CommentListIsEnd = true;
-                        }
-
-                        model.CommentList = list.ToObservableCollection();
-                    }
-                }
-            }
-
-            aroundActiveLoadMoreing = false;
+            await LoadCommentData(goComment);
         }
 
         /// <summary>
@@ -803,33 +678,7 @@ namespace client.Views
                 return;
             }
 
-            // Both awaits are needed: the first sends the request, the second reads its status.
-            var status = await (await NetworkHelper.GetPrivacyAction(model.VideoViewContent.AuthorID, PrivacyType.MutedAround)).CheckStatusCode();
-
-            if (status.IsSuccess)
-            {
-                UserDialogs.Instance.Toast("已确定");
-            }
-            else
-            {
-                // A null Message means no server reply; an Unauthorized status asks the user to
-                // log in again.
-                if (status.Message == null)
-                {
-                    await UserDialogs.Instance.AlertAsync("网络开小差了，请重试！");
-                }
-                else
-                {
-                    if (status.Code == HttpStatusCode.Unauthorized)
-                    {
-                        await UserDialogs.Instance.AlertAsync("网络会话已失效，请退出应用重新登录！");
-                    }
-                    else
-                    {
-                        await UserDialogs.Instance.AlertAsync(status.Message);
-                    }
-                }
-            }
+            BackwardsMenuLabel_Tapped(sender, e);
         }
 
         private async void VideoShieldHandle_Tapped(object sender, EventArgs e)
@@ -841,30 +690,7 @@ namespace client.Views
                 return;
             }
 
-            var status = await (await NetworkHelper.GetPrivacyAction(model.VideoViewContent.AuthorID, PrivacyType.ShiedAround)).CheckStatusCode();
-
-            if (status.IsSuccess)
-            {
-                UserDialogs.Instance.Toast("已确定");
-            }
-            else
-            {
-                if (status.Message == null)
-                {
-                    await UserDialogs.Instance.AlertAsync("网络开小差了，请重试！");
-                }
-                else
-                {
-                    if (status.Code == HttpStatusCode.Unauthorized)
-                    {
-                        await UserDialogs.Instance.AlertAsync("网络会话已失效，请退出应用重新登录！");
-                    }
-                    else
-                    {
-                        await UserDialogs.Instance.AlertAsync(status.Message);
-                    }
-                }
-            }
+            BackwardsAuthorLabel_Tapped(sender, e);
         }
 
         private async void VideoReportHandle_Tapped(object sender, EventArgs e)
@@ -974,48 +800,9 @@ namespace client.Views
 
         #region "点赞"
 
-        /// <summary>
-        /// The like is shown at once and the count adjusted before the request. If the request
-        /// fails, the same flip runs again so the count and status return to what they were.
-        /// </summary>
-        private async void LikeHandle_Tapped(object sender, EventArgs e)
+        private void LikeHandle_Tapped(object sender, EventArgs e)
         {
-            if (await WaitAndForceLogin())
-            {
-                if (model.Content.LikeStatus == 1)
-                {
-                    model.Content.LikeCount--;
-                }
-                else
-                {
-                    model.Content.LikeCount++;
-                }
-
-                model.Content.LikeStatus = model.Content.LikeStatus == 1 ? 0 : 1;
-
-                var status = await (await NetworkHelper.Like(3, model.Content.ID, model.Content.LikeStatus)).CheckStatusCode();
-
-                if (!status.IsSuccess )
-                {
-                    if(status.Code == HttpStatusCode.Unauthorized)
-                    {
-                        await UserDialogs.Instance.AlertAsync("网络会话已失效，请重新登录！");
-                    }
-
-                    // This runs after LikeStatus was flipped, so it moves the count the opposite
-                    // way from the first change.
-                    if (model.Content.LikeStatus == 1)
-                    {
-                        model.Content.LikeCount--;
-                    }
-                    else
-                    {
-                        model.Content.LikeCount++;
-                    }
-
-                    model.Content.LikeStatus = model.Content.LikeStatus == 1 ? 0 : 1;
-                }
-            }
+            Like_Tapped(sender, e);
         }
 
         #endregion
@@ -1027,102 +814,27 @@ namespace client.Views
             if (model.CommentContent == null || model.CommentContent.Length == 0)
                 return;
 
-            // The continuation runs off the UI thread, so all view and model changes are sent to
-            // the main thread.
-            await NetworkHelper.CommentAction(model.Content.ID, model.ReplyCommentID, model.CommentContent)
-                .ContinueWith(x =>
+            ReplyComment(sender, e);
+        }
+
+        /// <summary>
+        /// Shows the login page when there is no token and waits, off the main thread, until it
+        /// closes. True when a token is there afterwards.
+        /// </summary>
+        private async Task<bool> WaitAndForceLogin()
+        {
+            await Task.Factory.StartNew(() =>
+            {
+                if (string.IsNullOrEmpty(App.Token))
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        if (x.Result == null)
-                        {
-                            await UserDialogs.Instance.AlertAsync("评论失败，请重试");
-                            return;
-                        }
-
-                        if (!x.Result.IsSuccess)
-                        {
-                            if (x.Result.StatusCode == System.Net.HttpStatusCode.Unauthorized)
-                            {
-                                await UserDialogs.Instance.AlertAsync("网络会话已失效，请重新登录");
-                            }
-                            else if (x.Result.StatusCode == System.Net.HttpStatusCode.Forbidden)
-                            {
-                                await UserDialogs.Instance.AlertAsync("禁止提交非法数据");
-                            }
-                            else if (x.Result.StatusCode == (System.Net.HttpStatusCode)429)
-                            {
-                                // Already on the main thread; this alert is posted again and is
-                                // not awaited.
-                                Device.BeginInvokeOnMainThread(async () =>
-                                {
-                                    await UserDialogs.Instance.AlertAsync("您发评论速度太快了，下通告被封了,过些天再来吧");
-                                });
-                            }
-                            else
-                            {
-                                await UserDialogs.Instance.AlertAsync("评论失败，请重试");
-                            }
-
-                            return;
-                        }
-
-                        // The same probe and spacer steps as in LoadComment re-lay the top of the
-                        // comment panel before the new comment is inserted.
-                        CommentItemView topView = new CommentItemView(new CommentModel(), ReplySomeOne, WaitAndForceLogin);
-                        topView.HeightRequest = 0;
-                        commentPanel.Children.Add(topView);
-
-                        await topView.TranslateTo(0, commentPanel.Height, 0);
-
-                        var topViewHeight = topView.Height;
-                        commentPanel.Children.Remove(topView);
-
-                        topView = new CommentItemView(new CommentModel(), ReplySomeOne, WaitAndForceLogin);
-                        topView.HeightRequest = commentPanel.Height - topViewHeight;
-                        commentPanel.Children.Add(topView);
-
-                        await topView.TranslateTo(0, 0, 0);
-
-                        CommentModel commentModel = new CommentModel
-                        {
-                            AuthorAvatar = App.User.Avatar,
-                            AuthorID = App.User.ID,
-                            AuthorLiked = false,
-                            AuthorName = App.User.Name,
-                            Children = null,
-                            ChildrenNum = 0,
-                            Content = model.CommentContent,
-                            CreatedAt = DateTime.Now,
-                            ID = x.Result.ID,
-                            LikeCount = 0,
-                            ReplyUserAvatar = model.ReplyCommentID == 0 ? "" : model.ReplyWho.Avatar,
-                            ReplyUserID = model.ReplyCommentID == 0 ? 0 : model.ReplyWho.ID,
-                            ReplyUserName = model.ReplyCommentID == 0 ? "" : model.ReplyWho.Name
-                        };
-
-                        // When no list is held, a new one is created instead of inserting into it.
-                        if (!model.CommentListIsNull)
-                        {
-                            model.CommentList.Insert(0, commentModel);
-                        }
-                        else
-                        {
-                            model.CommentList = new List<CommentModel>() { commentModel }.ToObservableCollection();
-                        }
-
-                        model.CommentContent = "";
-                        model.CommentPlaceHold = "发评论";
-                        model.ReplyCommentID = 0;
-                        model.ReplyUserID = 0;
-
-                        // A HeightRequest of -1 lets the editor return to its natural height after
-                        // a long multi-line draft.
-                        commentTextBox.HeightRequest = -1;
-                        commentTextBox.Unfocus();
-                        model.CommentEditPanelVisible = false;
+                        await Navigation.PushModalAsync(new LoginPage(waitLoginAutoResetEvent));
                     });
-                });
+                    waitLoginAutoResetEvent.WaitOne();
+                }
+            });
+            return !string.IsNullOrEmpty(App.Token);
         }
 
         private void RemoveComment(AroundDetailCommentItemView view, CommentModel data)
@@ -1154,30 +866,7 @@ namespace client.Views
                 return;
             }
 
-            var status = await (await NetworkHelper.GetPrivacyAction(model.Content.AuthorID, PrivacyType.MutedAround)).CheckStatusCode();
-
-            if (status.IsSuccess)
-            {
-                UserDialogs.Instance.Toast("已确定");
-            }
-            else
-            {
-                if (status.Message == null)
-                {
-                    await UserDialogs.Instance.AlertAsync("网络开小差了，请重试！");
-                }
-                else
-                {
-                    if (status.Code == HttpStatusCode.Unauthorized)
-                    {
-                        await UserDialogs.Instance.AlertAsync("网络会话已失效，请退出应用重新登录！");
-                    }
-                    else
-                    {
-                        await UserDialogs.Instance.AlertAsync(status.Message);
-                    }
-                }
-            }
+            Jubao_Tapped(sender, e);
         }
 
         private async void ImageViewShieldHandle_Tapped(object sender, EventArgs e)
@@ -1189,30 +878,7 @@ namespace client.Views
                 return;
             }
 
-            var status = await (await NetworkHelper.GetPrivacyAction(model.Content.AuthorID, PrivacyType.ShiedAround)).CheckStatusCode();
-
-            if (status.IsSuccess)
-            {
-                UserDialogs.Instance.Toast("已确定");
-            }
-            else
-            {
-                if (status.Message == null)
-                {
-                    await UserDialogs.Instance.AlertAsync("网络开小差了，请重试！");
-                }
-                else
-                {
-                    if (status.Code == HttpStatusCode.Unauthorized)
-                    {
-                        await UserDialogs.Instance.AlertAsync("网络会话已失效，请退出应用重新登录！");
-                    }
-                    else
-                    {
-                        await UserDialogs.Instance.AlertAsync(status.Message);
-                    }
-                }
-            }
+            Pingbi_Tapped(sender, e);
         }
 
         private async void ImageViewReportHandle_Tapped(object sender, EventArgs e)

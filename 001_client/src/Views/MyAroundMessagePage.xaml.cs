@@ -6,13 +6,9 @@ using Acr.UserDialogs;
 using client.Data;
 using client.Enums;
 using client.Models;
-using Syncfusion.ListView.XForms;
-using Syncfusion.SfPullToRefresh.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Device = Xamarin.Forms.Device;
-using LoadMoreOption = Syncfusion.ListView.XForms.LoadMoreOption;
-using TransitionType = Syncfusion.SfPullToRefresh.XForms.TransitionType;
 
 namespace client.Views
 {

@@ -1,18 +1,14 @@
 using System;
 using System.Collections.Generic;
 using Acr.UserDialogs;
-using client.Base;
 using client.Data;
-using client.Data.Models;
 using client.Enums;
-using client.Managers;
 using FFImageLoading.Forms;
 using FFImageLoading.Transformations;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ZXing.Net.Mobile.Forms;
 
 namespace client.Views
 {
@@ -44,7 +40,7 @@ namespace client.Views
 
 			UserDialogs.Instance.ShowLoading("正在处理...", MaskType.Black);
 			// A null result is treated as a network failure rather than a server refusal.
-			var result = await DataServices.Instance.Get<HttpBaseData>("order/refund", d);
+			var result = await DataServices.Instance.Get("order/refund", d);
 			// The loading mask is hidden before any toast so the message is not covered.
 			UserDialogs.Instance.HideLoading();
 			if (result == null)

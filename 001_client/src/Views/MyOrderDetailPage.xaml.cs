@@ -4,16 +4,11 @@ using Xamarin.Forms;
 using Acr.UserDialogs;
 using Newtonsoft.Json;
 using System.Net.Http;
-using Plugin.SimpleAudioPlayer;
 using Xamarin.Essentials;
-using client.Helpers;
 using client.Models;
-using client.Services;
 
-using client.Helpers.Http;
 using client.Controls;
 using Xamarin.Forms.Xaml;
-using FFImageLoading;
 using Syncfusion.ListView.XForms;
 using Syncfusion.XForms.Border;
 using XamarinBackgroundKit.Controls;
@@ -23,6 +18,7 @@ namespace client.Views
     public partial class MyOrderDetailPage : ContentPage
     {
         object[] parentValues;
+        OrderPayPageModel model;
 
         private Grid tkPanel;
         private MyEditor yyBox;
@@ -132,7 +128,7 @@ namespace client.Views
 
             // Body
             var body = new StackLayout { Spacing = 16 };
-            body.SetBinding(Layout.PaddingProperty, "BottomSafeArea");
+            body.SetBinding(Layout<View>.PaddingProperty, "BottomSafeArea");
 
             // Goods card
             var goodsCard = new MaterialContentView { Margin = new Thickness(15, 7.5, 15, 0) };
@@ -175,10 +171,10 @@ namespace client.Views
             {
                 SelectionMode = Syncfusion.ListView.XForms.SelectionMode.Multiple,
                 ItemSize = 90,
-                ItemTemplate = new DataTemplate(LoadItemTemplate)
+                ItemTemplate = CreateOrderItemTemplate()
             };
             Grid.SetRow(itemList, 1);
-            itemList.SetValue(Layout.PaddingProperty, new Thickness(15, 7.5));
+            itemList.SetValue(SfListView.PaddingProperty, new Thickness(15, 7.5));
             itemList.SetBinding(VisualElement.HeightRequestProperty, "Order.InnerListHeight");
             itemList.SetBinding(SfListView.ItemsSourceProperty, "Order.Items");
             goodsGrid.Children.Add(itemList);
@@ -447,65 +443,13 @@ namespace client.Views
         {
             UserDialogs.Instance.ShowLoading("发货中...", MaskType.None);
 
-            OrderDetailQueryParam param = new OrderDetailQueryParam()
-            {
-                id = "9"
-            };
-
-            ReturnData queryOrderDetailResult = await AuthServices.QueryOrderDetail(param);
-
-            // If the result or its OrderDetail is null, the BindingContext is left as it was. The
-            // loading indicator is hidden on every path.
-            if (queryOrderDetailResult != null)
-            {
-                System.Diagnostics.Debug.WriteLine("success");
-
-                if (queryOrderDetailResult.OrderDetail != null)
-                {
-                    Order order = queryOrderDetailResult.OrderDetail;
-                    // The item fields are filled in before the order becomes the BindingContext,
-                    // so the list binds to finished values.
-                    calculateItem(order.Items);
-
-                    // parentValues[0] must be a MyOrder. Its InnerListHeight is copied over
-                    // because the goods list takes its height from Order.InnerListHeight.
-                    MyOrder myOrder = (MyOrder)(this.parentValues[0]);
-                    order.InnerListHeight = myOrder.InnerListHeight;
-                    this.BindingContext = order;
-                }
-            }
-
+            // The order comes from the list page as parentValues[0]; the page binds to its model.
+            model = new OrderPayPageModel((OrderModel)this.parentValues[0]);
+            this.BindingContext = model;
 
             UserDialogs.Instance.HideLoading();
         }
 
-
-        private void calculateItem(List<Item> items)
-        {
-
-            if (items == null)
-            {
-                return;
-            }
-
-            foreach (Item item in items) {
-                // The line total is Num times Price, so 2 × 15.5 shows as "￥31".
-                double price = item.Num * item.Price;
-
-                item.Count_ = item.Num;
-                item.Price_ = item.Price;
-                item.Discount_ = item.Discount;
-                item.PriceText = "￥" + price;
-
-                // The image path is built from the good id, with StyleType as the file extension.
-                item.FileUrl = UrlHelper.Server + "files/goods/" + item.GoodId + "." + item.StyleType;
-
-            }
-
-            
-        }
-
-        
 
         private void RefundHandle_Tapped(object sender, EventArgs e)
         {
@@ -520,33 +464,9 @@ namespace client.Views
             tkPanel.IsVisible = false;
         }
 
-        private async void SubmitHandle_Tapped(object sender, EventArgs e)
+        private void SubmitHandle_Tapped(object sender, EventArgs e)
         {
-            UserDialogs.Instance.ShowLoading("刷新中...", MaskType.None);
-
-            OrderDetailQueryParam param = new OrderDetailQueryParam()
-            {
-                id = "9",
-                refundReason = "不想购买"
-            };
-
-            ReturnData queryOrderDetailResult = await AuthServices.OrderRefund(param);
-
-            if (queryOrderDetailResult != null)
-            {
-                System.Diagnostics.Debug.WriteLine("success");
-                //刷新,更新当前的订单状态
-                getOrderDetail();
-
-            }
-
-
-            UserDialogs.Instance.HideLoading();
-
-
-
-            // The dialog closes whether or not the refund call returned a result.
-            tkPanel.IsVisible = false;
+            RefundConfirmButtonClicked(sender, e);
         }
     }
 }

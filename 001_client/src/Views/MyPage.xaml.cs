@@ -1,8 +1,6 @@
 using System;
-using client.Constant;
 using Xamarin.Forms;
 using Acr.UserDialogs;
-using Plugin.SimpleAudioPlayer;
 using System.Collections.Generic;
 using Xamarin.Essentials;
 

@@ -1,5 +1,4 @@
 using client.Enums;
-using client.Foundation;
 using client.Helper;
 using client.Models;
 using Xamarin.Forms;
@@ -7,7 +6,6 @@ using Device = Xamarin.Forms.Device;
 
 namespace client.Views
 {
-    [Xamarin.Forms.Xaml.XamlFilePath("Views/UserAgreementPage.xaml")]
     public partial class UserAgreementPage : ContentPage
     {
         private BaseModel model;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using client.Data;
 using client.Models;
 
-using FFImageLoading.Transformations;
 using Xamarin.Essentials;
 
 using Xamarin.Forms;

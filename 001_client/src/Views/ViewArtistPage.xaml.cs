@@ -12,7 +12,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DateTime = System.DateTime;
-using NfcText = client.Controls.NfcText;
 using Point = Xamarin.Forms.Point;
 using TextAlignment = Xamarin.Forms.TextAlignment;
 
@@ -21,6 +20,64 @@ namespace client.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ViewArtistPage : ContentPage, ISwipeCallBack
     {
+        private ViewArtistPageModel model;
+        private bool commentListLoadMoreing;
+
+        public ViewArtistPage(ViewArtistPageModel model)
+        {
+            InitializeComponent();
+            this.model = model;
+            BindingContext = model;
+        }
+
+        private void VideoPageReturnHandle_Tapped(object sender, EventArgs e)
+        {
+            model.VideoVisible = false;
+        }
+
+        /// <summary>
+        /// Switches the comment box to a reply to this comment's author; the draft is cleared only
+        /// when the author changes.
+        /// </summary>
+        private void ReplySomeOne(CommentModel commentModel)
+        {
+            if (model.ReplyUserID != commentModel.AuthorID)
+            {
+                model.ReplyUserID = commentModel.AuthorID;
+                model.ReplyCommentID = commentModel.ID;
+                model.CommentContent = "";
+                model.CommentPlaceHold = "回复@" + commentModel.AuthorName;
+            }
+            model.CommentEditPanelVisible = true;
+        }
+
+        private void RemoveComment(AroundDetailCommentItemView view, CommentModel data)
+        {
+            commentPanel.Children.Remove(view);
+            model.CommentList.Remove(data);
+            model.CommentListIsNull = model.CommentList.Count == 0;
+        }
+
+        /// <summary>
+        /// A tapped post opens on its own page.
+        /// </summary>
+        private async void ItemHandle_Tapped(object sender, EventArgs e)
+        {
+            if ((sender as View)?.BindingContext is ContentModel content)
+            {
+                await Navigation.PushAsync(new AroundContentViewPage(content, (v, c) => { }, null));
+            }
+        }
+
+        // No swipe listener is attached on this page; the callbacks have nothing to move.
+        public void OnLeftSwipe(View view) { }
+        public void OnRightSwipe(View view) { }
+        public void OnTopSwipe(View view) { }
+        public void OnBottomSwipe(View view) { }
+        public void OnNothingSwiped(View view, SwipeOrientation orientation) { }
+        public void OnDrop(View view, SwipeOrientation orientation, double size) { }
+        public void OnStart(View view) { }
+
         // 点击查看视频下右上菜单删除菜单  *
         private async void VideoViewDelMenu_Tapped(object sender, EventArgs args)
         {

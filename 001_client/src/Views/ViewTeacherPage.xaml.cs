@@ -1,4 +1,7 @@
+using System;
+using System.Threading;
 using client.Interface;
+using client.Models;
 using client.SwipeLib;
 using Syncfusion.XForms.Border;
 using XamarinBackgroundKit.Controls;
@@ -8,6 +11,53 @@ namespace client.Views
 {
     public partial class ViewTeacherPage : ContentPage, ISwipeCallBack, IPageWithExit
     {
+        private ViewTeacherPageModel model;
+        private AutoResetEvent waitLoginAutoResetEvent = new AutoResetEvent(false);
+
+        public ViewTeacherPage(ViewTeacherPageModel model)
+        {
+            InitializeComponent();
+            this.model = model;
+            BindingContext = model;
+        }
+
+        private void FocusHandle_Tapped(object sender, EventArgs e)
+        {
+            OnFocusedTapped();
+        }
+
+        /// <summary>
+        /// A tapped work opens on its own page.
+        /// </summary>
+        private async void WorkItemHandle_Tapped(object sender, EventArgs e)
+        {
+            if ((sender as View)?.BindingContext is ContentModel content)
+            {
+                await Navigation.PushAsync(new AroundContentViewPage(content, (v, c) => { }, null));
+            }
+        }
+
+        private async void CourseHandle_Tapped(object sender, EventArgs e)
+        {
+            if ((sender as View)?.BindingContext is CourseListItemModel course)
+            {
+                await Navigation.PushAsync(new CourseDetailPage(course));
+            }
+        }
+
+        public void Exit()
+        {
+        }
+
+        // No swipe listener is attached on this page; the callbacks have nothing to move.
+        public void OnLeftSwipe(View view) { }
+        public void OnRightSwipe(View view) { }
+        public void OnTopSwipe(View view) { }
+        public void OnBottomSwipe(View view) { }
+        public void OnNothingSwiped(View view, SwipeOrientation orientation) { }
+        public void OnDrop(View view, SwipeOrientation orientation, double size) { }
+        public void OnStart(View view) { }
+
         /// <summary>
         /// Builds one work tile: the cover image fills the cell, and the play mark is centered
         /// above it because later Grid children draw on top of earlier ones in the same cell.

@@ -1,23 +1,16 @@
 using client.Data;
 using client.Models;
-using client.UsersEmojis;
 using FFImageLoading.Forms;
-using Microsoft.AppCenter.Analytics;
 using Newtonsoft.Json;
-using Plugin.Permissions;
-using Plugin.Permissions.Abstractions;
-using Syncfusion.XForms.Buttons;
 using System;
 using System.Collections.Generic;
 using Acr.UserDialogs;
 using client.SwipeLib;
-using client.Util;
 
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
-using ZXing.Net.Mobile.Forms;
 using Color = System.Drawing.Color;
 
 namespace client.Views

@@ -15,6 +15,63 @@ namespace client.Views
     /// </summary>
     public partial class ViewUserPage : ContentPage, SwipeLib.ISwipeCallBack
     {
+        private ViewUserPageModel model;
+        private bool commentListLoadMoreing;
+
+        public ViewUserPage(ViewUserPageModel model)
+        {
+            InitializeComponent();
+            this.model = model;
+            BindingContext = model;
+        }
+
+        private void VideoPageReturnHandle_Tapped(object sender, EventArgs e)
+        {
+            model.VideoVisible = false;
+        }
+
+        /// <summary>
+        /// Switches the comment box to a reply to this comment's author; the draft is cleared only
+        /// when the author changes.
+        /// </summary>
+        private void ReplySomeOne(CommentModel commentModel)
+        {
+            if (model.ReplyUserID != commentModel.AuthorID)
+            {
+                model.ReplyUserID = commentModel.AuthorID;
+                model.ReplyCommentID = commentModel.ID;
+                model.CommentContent = "";
+                model.CommentPlaceHold = "回复@" + commentModel.AuthorName;
+            }
+            model.CommentEditPanelVisible = true;
+        }
+
+        private void RemoveComment(AroundDetailCommentItemView view, CommentModel data)
+        {
+            commentPanel.Children.Remove(view);
+            model.CommentList.Remove(data);
+            model.CommentListIsNull = model.CommentList.Count == 0;
+        }
+
+        /// <summary>
+        /// A tapped post opens on its own page.
+        /// </summary>
+        private async void ItemHandle_Tapped(object sender, EventArgs e)
+        {
+            if ((sender as View)?.BindingContext is ContentModel content)
+            {
+                await Navigation.PushAsync(new AroundContentViewPage(content, (v, c) => { }, null));
+            }
+        }
+
+        // No swipe listener is attached on this page; the callbacks have nothing to move.
+        public void OnLeftSwipe(View view) { }
+        public void OnRightSwipe(View view) { }
+        public void OnTopSwipe(View view) { }
+        public void OnBottomSwipe(View view) { }
+        public void OnNothingSwiped(View view, SwipeLib.SwipeOrientation orientation) { }
+        public void OnDrop(View view, SwipeLib.SwipeOrientation orientation, double size) { }
+        public void OnStart(View view) { }
 
         /// <summary>
         /// 视频屏蔽
@@ -41,7 +98,7 @@ namespace client.Views
                 // The video variant blocks the author of the video currently open, taken from
                 // VideoViewContent.
                 dic.Add("blackUserId", model.VideoViewContent.AuthorID.ToString());
-                var result = await DataServices.Instance.Post<HttpBaseData>("tipoff/user/black", dic);
+                var result = await DataServices.Instance.Post("tipoff/user/black", dic);
                 // A null result means no usable response came back, and a generic delay message is
                 // shown in place of a server message.
                 if (result == null)
@@ -99,7 +156,7 @@ namespace client.Views
                 // The picture variant blocks the author of the picture currently open, taken from
                 // ImageViewContent.
                 dic.Add("blackUserId", model.ImageViewContent.AuthorID.ToString());
-                var result = await DataServices.Instance.Post<HttpBaseData>("tipoff/user/black", dic);
+                var result = await DataServices.Instance.Post("tipoff/user/black", dic);
                 if (result == null)
                 {
                     UserDialogs.Instance.Toast(new ToastConfig("网络有些延迟，请稍候再试")
@@ -140,7 +197,7 @@ namespace client.Views
 
             // The delete is sent as soon as the item is tapped, with no confirmation prompt. On
             // success the large-image view is closed.
-            var result = await DataServices.Instance.Post<HttpBaseData>("tipoff/news/trash", new Dictionary<string, string> { { "newsId", model.ImageViewContent.ID.ToString() } });
+            var result = await DataServices.Instance.Post("tipoff/news/trash", new Dictionary<string, string> { { "newsId", model.ImageViewContent.ID.ToString() } });
             if (result == null)
             {
                 UserDialogs.Instance.Toast(new ToastConfig("网络有些延迟，请稍候再试")
@@ -195,7 +252,7 @@ namespace client.Views
                 dic.Add("page", pageNum.ToString());
             }
             model.CommentListLoading = true;
-            var result = await DataServices.Instance.Get<HttpBaseData>("quanzi/news/comment/list", dic);
+            var result = await DataServices.Instance.Get("quanzi/news/comment/list", dic);
 
             // The loading flag is cleared before the result is examined, so it is reset on failure
             // as well as on success.
@@ -305,7 +362,7 @@ namespace client.Views
 
             // The endpoint is chosen by the same ReplyUserID test as the fields above, so a reply
             // posts commentId and a top-level comment posts newsId.
-            var result = await DataServices.Instance.Post<HttpBaseData>(model.ReplyUserID > 0 ? "quanzi/news/commentNewsComment" : "quanzi/news/commentNews", dic);
+            var result = await DataServices.Instance.Post(model.ReplyUserID > 0 ? "quanzi/news/commentNewsComment" : "quanzi/news/commentNews", dic);
 
             UserDialogs.Instance.HideLoading();
             if (result == null)

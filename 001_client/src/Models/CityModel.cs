@@ -1,0 +1,7 @@
+namespace client.Models
+{
+    public class CityModel : BaseModel
+    {
+        public string Name { get; set; }
+    }
+}
