@@ -1,0 +1,332 @@
+// Stands in for the phone (Xamarin.Android's start-up and the device), not for the app:
+// the screen and the finger. It shows the top page as numbered text lines and reads
+// tap N, type N TEXT, back, scroll, wait, quit; dialogs print and take the next line as answer.
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace Phone
+{
+    public static class Shell
+    {
+        sealed class Line { public string Text; public int Depth; public Action Tap; public Element Element; }
+
+        static readonly MainLoop loop = PhonePlatform.Loop;
+        static readonly ConcurrentQueue<string> input = new ConcurrentQueue<string>();
+        static readonly ConditionalWeakTable<object, Dictionary<object, View>> itemViews = new ConditionalWeakTable<object, Dictionary<object, View>>();
+        static readonly TimeSpan settleQuiet = TimeSpan.FromMilliseconds(500), settleMax = TimeSpan.FromSeconds(30);
+        static TextWriter output = TextWriter.Synchronized(Console.Out);
+        static List<Line> lines = new List<Line>();
+        static List<Page> shown = new List<Page>();
+        static List<ScrollView> scrolls = new List<ScrollView>();
+        static List<VisualElement> fresh;
+        static bool quit, showDue, echo;
+        static DateTime settleUntil;
+        static Action<string> answer;
+        static readonly Queue<Action> questions = new Queue<Action>();
+        static readonly object subscriber = new object();
+
+        /// <summary>Sets up the phone on this thread, runs start on the main loop, then serves the input until quit or its end.</summary>
+        public static void Run(TextReader reader, TextWriter writer, Action start)
+        {
+            output = TextWriter.Synchronized(writer);
+            quit = false;
+            echo = reader != Console.In || Console.IsInputRedirected;
+            PhonePlatform.Init();
+            new Thread(() =>
+            {
+                string l;
+                while ((l = reader.ReadLine()) != null) { input.Enqueue(l); loop.Pulse(); }
+                input.Enqueue(null);
+                loop.Pulse();
+            }) { IsBackground = true }.Start();
+            loop.Enqueue(start);
+            showDue = true;
+            while (!quit)
+            {
+                if (loop.RunOne() || Appear()) continue;
+                if (settleUntil > DateTime.UtcNow && (loop.Busy || DateTime.UtcNow - loop.LastWork < settleQuiet))
+                {
+                    loop.Sleep(TimeSpan.FromMilliseconds(50));
+                    continue;
+                }
+                settleUntil = default;
+                if (showDue && answer == null) { showDue = false; Show(); }
+                if (input.TryDequeue(out var line)) Handle(line);
+                else loop.Sleep(TimeSpan.FromSeconds(1));
+            }
+        }
+
+        public static void Quit() => quit = true;
+
+        public static void Print(string line) => output.WriteLine(line);
+
+        public static void Toast(string text) => Print("[toast] " + text);
+
+        /// <summary>Prints a question; the next input line answers it: a button by number or text, or free text when there are no buttons.</summary>
+        public static Task<string> Ask(string kind, string title, string message, params string[] buttons)
+        {
+            var done = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+            buttons = buttons.Where(b => !string.IsNullOrEmpty(b)).ToArray();
+            Action<string> take = null;
+            take = line =>
+            {
+                if (buttons.Length == 0) { done.SetResult(line == "" ? null : line); return; }
+                var chosen = int.TryParse(line, out var n) && n >= 1 && n <= buttons.Length ? buttons[n - 1]
+                    : buttons.FirstOrDefault(b => string.Equals(b, line.Trim(), StringComparison.OrdinalIgnoreCase));
+                if (chosen == null) { output.WriteLine("  answer with 1-" + buttons.Length); answer = take; }
+                else done.SetResult(chosen);
+            };
+            loop.Enqueue(() =>
+            {
+                questions.Enqueue(() =>
+                {
+                    output.WriteLine($"[{kind}] {title}{(string.IsNullOrEmpty(message) ? "" : " | " + message)}");
+                    output.WriteLine(buttons.Length > 0
+                        ? "  answer: " + string.Join("  ", buttons.Select((b, i) => $"{i + 1}) {b}"))
+                        : "  answer: the text (an empty line cancels)");
+                    settleUntil = default;
+                    answer = take;
+                });
+                NextQuestion();
+            });
+            return done.Task;
+        }
+
+        /// <summary>One question at a time: the next waits until the one shown is answered.</summary>
+        static void NextQuestion()
+        {
+            if (answer == null && questions.Count > 0) questions.Dequeue()();
+        }
+
+        // Xamarin.Forms sends Page.DisplayAlert/DisplayActionSheet/DisplayPromptAsync through
+        // MessagingCenter with the page as sender, under the names Page keeps in these fields.
+        static string Signal(string field) => (string)typeof(Page).GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetRawConstantValue();
+
+        static Shell()
+        {
+            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Signal("AlertSignalName"),
+                async (p, a) => a.SetResult(await Ask("alert", a.Title, a.Message, a.Accept, a.Cancel) == a.Accept && a.Accept != null));
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(subscriber, Signal("ActionSheetSignalName"),
+                async (p, a) => a.SetResult(await Ask("actions", a.Title, null, (a.Buttons ?? new string[0]).Concat(new[] { a.Destruction, a.Cancel }).ToArray())));
+            MessagingCenter.Subscribe<Page, PromptArguments>(subscriber, Signal("PromptSignalName"),
+                async (p, a) => a.SetResult(await Ask("prompt", a.Title, a.Message)));
+        }
+
+        static void Handle(string line)
+        {
+            if (line == null) { quit = true; return; }
+            if (echo) output.WriteLine("> " + line);
+            showDue = true;
+            loop.LastWork = DateTime.UtcNow;
+            if (answer != null && line.Trim() != "quit") { var a = answer; answer = null; a(line); NextQuestion(); return; }
+            var parts = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            var target = parts.Length > 1 && int.TryParse(parts[1], out var n) && n >= 1 && n <= lines.Count ? lines[n - 1] : null;
+            switch (parts.FirstOrDefault())
+            {
+                case null: break;
+                case "tap":
+                    if (target?.Tap != null) target.Tap();
+                    else output.WriteLine("(nothing to tap there)");
+                    break;
+                case "type":
+                    if (!(target?.Element is InputView box)) { output.WriteLine("(no text box there)"); break; }
+                    box.Text = parts.Length > 2 ? parts[2] : "";
+                    (box as Entry)?.SendCompleted();
+                    (box as Editor)?.SendCompleted();
+                    (box as SearchBar)?.OnSearchButtonPressed();
+                    break;
+                case "back": Back(); break;
+                case "scroll":
+                    foreach (var s in scrolls)
+                        s.SetScrolledPosition(s.ScrollX, Math.Max(s.ScrollY + 1, s.ContentSize.Height - s.Height));
+                    break;
+                case "wait": settleUntil = DateTime.UtcNow + settleMax; break;
+                case "quit": quit = true; break;
+                default: output.WriteLine("commands: tap N | type N TEXT | back | scroll | wait | quit"); break;
+            }
+        }
+
+        /// <summary>The phone's back key: the top page may handle it; a modal page that does not is closed.</summary>
+        static void Back()
+        {
+            var main = Application.Current?.MainPage;
+            if (main == null) return;
+            var modal = main.Navigation.ModalStack.LastOrDefault();
+            if (modal != null) { if (!modal.SendBackButtonPressed()) main.Navigation.PopModalAsync(); }
+            else if (!main.SendBackButtonPressed()) output.WriteLine("(back: nothing to go back to)");
+        }
+
+        /// <summary>The pages on screen, from the top of the modal stack (or MainPage) down to the innermost current page.</summary>
+        static List<Page> Chain()
+        {
+            var chain = new List<Page>();
+            var main = Application.Current?.MainPage;
+            for (var page = main?.Navigation.ModalStack.LastOrDefault() ?? main; page != null; page = (page as IPageContainer<Page>)?.CurrentPage)
+                chain.Add(page);
+            return chain;
+        }
+
+        /// <summary>What renderers do on a phone: pages that leave the screen get Disappearing; pages on it
+        /// are platform-enabled (pending alerts go out then), fill the screen and get Appearing.</summary>
+        static bool Appear()
+        {
+            var chain = Chain();
+            if (chain.SequenceEqual(shown)) return false;
+            foreach (var p in Enumerable.Reverse(shown).Where(p => !chain.Contains(p))) p.SendDisappearing();
+            shown = chain;
+            foreach (var p in chain)
+            {
+                p.IsPlatformEnabled = true;
+                if (p.Bounds.Size != PhonePlatform.Screen) p.Layout(new Rectangle(Point.Zero, PhonePlatform.Screen));
+                p.SendAppearing();
+            }
+            return true;
+        }
+
+        static void Show()
+        {
+            lines = new List<Line>();
+            scrolls = new List<ScrollView>();
+            fresh = new List<VisualElement>();
+            var page = shown.LastOrDefault();
+            if (page == null) { output.WriteLine("(no page)"); return; }
+            foreach (var tabs in shown.OfType<MultiPage<Page>>())
+                foreach (var t in tabs.Children)
+                    Add((t == tabs.CurrentPage ? "[tab*] " : "[tab] ") + t.Title, 0, () => tabs.CurrentPage = t, t);
+            output.WriteLine($"== {page.Title} ({page.GetType().Name})");
+            if (page is ContentPage content) Walk(content.Content, null, 0);
+            else foreach (var c in ((IElementController)page).LogicalChildren) Walk(c, null, 0);
+            // Layouts whose children were just platform-enabled lay them out now, as renderers would.
+            page.ForceLayout();
+            foreach (var l in fresh.OfType<Layout>()) l.ForceLayout();
+            for (int i = 0; i < lines.Count; i++)
+                output.WriteLine($"{i + 1,3} {new string(' ', 2 * lines[i].Depth)}{lines[i].Text}");
+        }
+
+        static void Add(string text, int depth, Action tap, Element e) =>
+            lines.Add(new Line { Text = text.Replace("\r\n", "\n").Replace("\n", " ↵ "), Depth = depth, Tap = tap, Element = e });
+
+        /// <summary>One line per visible element worth showing; a line with no tap of its own taps what holds it.</summary>
+        static void Walk(Element e, Action tap, int depth)
+        {
+            if (e == null || e is VisualElement v && !v.IsVisible) return;
+            if (e is VisualElement ve && !ve.IsPlatformEnabled) { ve.IsPlatformEnabled = true; fresh.Add(ve); }
+            if (e is ScrollView sv) scrolls.Add(sv);
+            var own = TapOf(e);
+            var text = Describe(e);
+            if (own != null)
+            {
+                tap = own;
+                text = text == null ? "[tap " + TapName(e) + "]" : e is Button ? text : "[tap] " + text;
+            }
+            if (text != null) Add(text, depth, tap, e);
+            if (own != null) depth++;
+            if (ItemsOf(e, out var items, out var template))
+            {
+                int i = 0;
+                foreach (var item in items.Cast<object>().ToList())
+                {
+                    var view = ItemView(e, item, template);
+                    int index = i++;
+                    var itemTap = ItemTap(e, item, index) ?? tap;
+                    Add("- item " + (index + 1), depth, itemTap, view);
+                    Walk(view, itemTap, depth + 1);
+                }
+                return;
+            }
+            foreach (var c in ((IElementController)e).LogicalChildren) Walk(c, tap, depth);
+        }
+
+        static string Describe(Element e)
+        {
+            switch (e)
+            {
+                case Label l: var s = l.FormattedText?.ToString() ?? l.Text; return string.IsNullOrEmpty(s) ? null : s;
+                case Button b: return "[button] " + b.Text;
+                case Entry en when en.IsPassword && !string.IsNullOrEmpty(en.Text): return "[entry] " + new string('*', en.Text.Length);
+                case InputView box:
+                    return (box is Editor ? "[editor] " : "[entry] ") + (string.IsNullOrEmpty(box.Text) ? "(" + box.Placeholder + ")" : box.Text);
+                case WebView w: return "[web] " + (w.Source is UrlWebViewSource u ? u.Url : w.Source is HtmlWebViewSource h ? "html, " + h.Html?.Length + " chars" : "");
+            }
+            var p = e.GetType().GetProperty("Source");
+            if (p != null && typeof(ImageSource).IsAssignableFrom(p.PropertyType))
+            {
+                switch (p.GetValue(e))
+                {
+                    case FileImageSource f: return "[image] " + f.File;
+                    case UriImageSource u: return "[image] " + u.Uri;
+                    case null: return null;
+                    default: return "[image]";
+                }
+            }
+            return null;
+        }
+
+        static Action TapOf(Element e)
+        {
+            if (e is Button b) return b.SendClicked;
+            var taps = (e as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().ToList();
+            if (taps == null || taps.Count == 0) return null;
+            return () => taps.ForEach(t => t.SendTapped((View)e));
+        }
+
+        static readonly FieldInfo tappedField = typeof(TapGestureRecognizer).GetField("Tapped", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>What a tap runs, for a tappable thing that shows no text: its handler's name.</summary>
+        static string TapName(Element e) =>
+            string.Join(",", ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>()
+                .Select(t => (tappedField.GetValue(t) as Delegate)?.Method.Name ?? (t.Command != null ? "command" : "")));
+
+        /// <summary>Any list control: it has ItemsSource and ItemTemplate (ListView, CollectionView, and the stand-ins' lists by the same names).</summary>
+        static bool ItemsOf(Element e, out IEnumerable items, out DataTemplate template)
+        {
+            items = e.GetType().GetProperty("ItemsSource")?.GetValue(e) as IEnumerable;
+            template = e.GetType().GetProperty("ItemTemplate")?.GetValue(e) as DataTemplate;
+            return items != null && template != null;
+        }
+
+        /// <summary>The item's view, built once from the template with the item as BindingContext.</summary>
+        static View ItemView(Element list, object item, DataTemplate template)
+        {
+            var views = itemViews.GetOrCreateValue(list);
+            if (!views.TryGetValue(item, out var view))
+            {
+                if (template is DataTemplateSelector selector) template = selector.SelectTemplate(item, list);
+                var content = template.CreateContent();
+                if (content is BindableObject cell) cell.BindingContext = item;
+                view = content as View ?? (content as ViewCell)?.View ?? new Label { Text = (content as TextCell)?.Text ?? item.ToString() };
+                view.BindingContext = item;
+                view.Parent = list;
+                views[item] = view;
+                // A list that tells when an item comes on screen (SfListView's stand-in) hears it now.
+                if (list.GetType().GetMethod("RaiseItemAppearing") is MethodInfo appearing)
+                    loop.Enqueue(() => appearing.Invoke(list, new[] { item }));
+            }
+            return view;
+        }
+
+        static Action ItemTap(Element list, object item, int index)
+        {
+            switch (list)
+            {
+                case ListView lv: return () => lv.NotifyRowTapped(index, null);
+                case SelectableItemsView cv when cv.SelectionMode == SelectionMode.Single: return () => cv.SelectedItem = item;
+                case SelectableItemsView cv when cv.SelectionMode == SelectionMode.Multiple:
+                    return () => { if (!cv.SelectedItems.Remove(item)) cv.SelectedItems.Add(item); };
+            }
+            // The stand-ins' lists take a tap on an item by name (SfListView's RaiseItemTapped).
+            var tapped = list.GetType().GetMethod("RaiseItemTapped");
+            return tapped == null ? (Action)null : () => tapped.Invoke(list, new[] { item });
+        }
+    }
+}
