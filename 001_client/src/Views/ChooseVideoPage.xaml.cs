@@ -111,7 +111,7 @@ namespace client.Views
             }
         }
 
-        private void List_ItemTapped(object sender, ItemTappedEventArgs e)
+        private void List_ItemTapped(object sender, Syncfusion.ListView.XForms.ItemTappedEventArgs e)
         {
             if (e.ItemData is VideoFileInfo data)
             {
@@ -203,7 +203,8 @@ namespace client.Views
             // ms delay runs before the push.
             BackHandle_Tapped(null, null);
             await Task.Delay(100);
-            await MainPage.Current.Navigation.PushAsync(new EditVideoPage(path));
+            // A chosen clip may be as long as the long-video post (PostVideo60 on MainPage).
+            await MainPage.Current.Navigation.PushAsync(new EditVideoPage(path, 60));
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace client.Views
 {
     /// <summary>
     /// My orders in two tabs: unpaid (order/list/payment/pendding) and all (order/list/payment/all).
-    /// An unpaid order can be cancelled or paid.
+    /// An unpaid order can be cancelled or paid; another opens its details.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MyOrderPage : ContentPage
@@ -139,9 +139,18 @@ namespace client.Views
         private async void OrderHandle_Tapped(object sender, EventArgs e)
         {
             var order = ((View)sender).BindingContext as OrderModel;
-            if (order != null && order.UnPay)
+            if (order == null)
+            {
+                return;
+            }
+            // An unpaid order opens for payment; any other opens its details, where a refund is asked.
+            if (order.UnPay)
             {
                 await Navigation.PushAsync(new OrderPayPage(order));
+            }
+            else
+            {
+                await Navigation.PushAsync(new MyOrderDetailPage(new object[] { order }));
             }
         }
 

@@ -115,9 +115,9 @@ namespace client.Views
                 return;
             }
             DateTime birthday = default;
-            if (!string.IsNullOrWhiteSpace(birthdayBox.Text) && !DateTime.TryParseExact(birthdayBox.Text.Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out birthday))
+            if (!string.IsNullOrWhiteSpace(birthdayBox.Text) && !DateTime.TryParse(birthdayBox.Text.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out birthday))
             {
-                UserDialogs.Instance.Toast(new ToastConfig("生日格式为 2000-01-01").SetBackgroundColor(App.ToastFailColor));
+                UserDialogs.Instance.Toast(new ToastConfig("请输入正确的生日，例如 2000-01-01").SetBackgroundColor(App.ToastFailColor));
                 birthdayBox.Focus();
                 return;
             }
