@@ -8,8 +8,12 @@ namespace Phone
     {
         static void Main()
         {
-            // The app starts here once the whole client compiles: new client.App(), then SendStart().
-            Shell.Run(Console.In, Console.Out, Devices.Register);
+            Shell.Run(Console.In, Console.Out, () =>
+            {
+                Devices.Register();
+                var app = new client.App();
+                app.SendStart();
+            });
         }
     }
 }
