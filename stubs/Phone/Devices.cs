@@ -153,23 +153,30 @@ namespace Phone
     }
 
     /// <summary>Videos from the folder PHONE_VIDEOS; a thumbnail is a picture of the same name beside a video.
-    /// Joining appends the files into one; publishing copies the file to DataDir/uploads; both report progress.</summary>
+    /// Joining appends the files into one; publishing copies the file to DataDir/uploads; both report progress.
+    /// The views' renderers play and edit these files (Renderers.cs).</summary>
     sealed class VideoFiles : IVideoHelper
     {
-        static readonly string temp = Path.Combine(PhonePlatform.DataDir, "tmp"), uploads = Path.Combine(PhonePlatform.DataDir, "uploads");
+        internal static readonly string temp = Path.Combine(PhonePlatform.DataDir, "tmp"), uploads = Path.Combine(PhonePlatform.DataDir, "uploads");
         CancellationTokenSource joining, publishing;
 
         public Action<VideoJoinerNotifyData> VideoJoinerNotify { get; set; }
         public Action<VideoPublishNotifyData> VideoPublishNotify { get; set; }
 
         public List<VideoFileInfo> GetAllVideo() =>
-            Devices.Videos().Select((f, i) => new VideoFileInfo { FileId = i + 1, FilePath = f, FileName = Path.GetFileName(f), FileType = VideoFileInfo.FileTypeVideo }).ToList();
+            Devices.Videos().Select((f, i) => new VideoFileInfo { FileId = i + 1, FilePath = f, FileName = Path.GetFileName(f), FileType = VideoFileInfo.FileTypeVideo, Duration = Duration(f) }).ToList();
+
+        /// <summary>Nothing decodes video here: a video or music file lasts one millisecond per byte.</summary>
+        public static long Duration(string path) => new FileInfo(path).Length;
 
         public void UpdateVideoThumb(VideoFileInfo video) => video.Thumb = Thumb(video.FilePath);
 
-        public byte[] GetVideoThumb(string videoPath) => Thumb(videoPath) is string t ? File.ReadAllBytes(t) : null;
+        /// <summary>A video's frame: the picture beside it, else a blank frame (an empty JPEG).</summary>
+        public byte[] GetVideoThumb(string videoPath) => Thumb(videoPath) is string t ? File.ReadAllBytes(t) : (byte[])BlankFrame.Clone();
 
-        static string Thumb(string videoPath) =>
+        internal static readonly byte[] BlankFrame = { 0xFF, 0xD8, 0xFF, 0xD9 };
+
+        internal static string Thumb(string videoPath) =>
             new[] { ".jpg", ".png" }.Select(x => Path.ChangeExtension(videoPath, x)).FirstOrDefault(File.Exists);
 
         public void VideoJoiner(List<string> videoPaths)

@@ -1,6 +1,6 @@
 // Stands in for the phone (Xamarin.Android's start-up and the device), not for the app:
 // the screen and the finger. It shows the top page as numbered text lines and reads
-// tap N, type N TEXT, back, scroll, wait, quit; dialogs print and take the next line as answer.
+// tap N, type N TEXT, drag N [start|end] VALUE, back, scroll, wait, quit; dialogs print and take the next line as answer.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -139,11 +139,19 @@ namespace Phone
                     else output.WriteLine("(nothing to tap there)");
                     break;
                 case "type":
+                    if (target?.Element is WebView web) { Renderers.TypeInto(web, parts.Length > 2 ? parts[2] : ""); break; }
                     if (!(target?.Element is InputView box)) { output.WriteLine("(no text box there)"); break; }
                     box.Text = parts.Length > 2 ? parts[2] : "";
                     (box as Entry)?.SendCompleted();
                     (box as Editor)?.SendCompleted();
                     (box as SearchBar)?.OnSearchButtonPressed();
+                    break;
+                case "drag":
+                    // A slider (the stand-ins' Drag): drag N VALUE, or drag N start|end VALUE for a range.
+                    var drag = target?.Element.GetType().GetMethod("Drag");
+                    var to = parts.Length > 2 ? parts[2].Split(' ') : new string[0];
+                    if (drag == null || !double.TryParse(to.Last(), out var value)) output.WriteLine("(no slider there, or no value)");
+                    else drag.Invoke(target.Element, new object[] { to[0] != "end", value });
                     break;
                 case "back": Back(); break;
                 case "scroll":
@@ -152,7 +160,7 @@ namespace Phone
                     break;
                 case "wait": settleUntil = DateTime.UtcNow + settleMax; break;
                 case "quit": quit = true; break;
-                default: output.WriteLine("commands: tap N | type N TEXT | back | scroll | wait | quit"); break;
+                default: output.WriteLine("commands: tap N | type N TEXT | drag N [start|end] VALUE | back | scroll | wait | quit"); break;
             }
         }
 
@@ -187,6 +195,7 @@ namespace Phone
             foreach (var p in chain)
             {
                 p.IsPlatformEnabled = true;
+                Renderers.AttachAll(p);
                 if (p.Bounds.Size != PhonePlatform.Screen) p.Layout(new Rectangle(Point.Zero, PhonePlatform.Screen));
                 p.SendAppearing();
             }
@@ -220,7 +229,7 @@ namespace Phone
         static void Walk(Element e, Action tap, int depth)
         {
             if (e == null || e is VisualElement v && !v.IsVisible) return;
-            if (e is VisualElement ve && !ve.IsPlatformEnabled) { ve.IsPlatformEnabled = true; fresh.Add(ve); }
+            if (e is VisualElement ve && !ve.IsPlatformEnabled) { ve.IsPlatformEnabled = true; fresh.Add(ve); Renderers.Attach(ve); }
             if (e is ScrollView sv) scrolls.Add(sv);
             var own = TapOf(e);
             var text = Describe(e);
@@ -256,8 +265,16 @@ namespace Phone
                 case Entry en when en.IsPassword && !string.IsNullOrEmpty(en.Text): return "[entry] " + new string('*', en.Text.Length);
                 case InputView box:
                     return (box is Editor ? "[editor] " : "[entry] ") + (string.IsNullOrEmpty(box.Text) ? "(" + box.Placeholder + ")" : box.Text);
-                case WebView w: return "[web] " + (w.Source is UrlWebViewSource u ? u.Url : w.Source is HtmlWebViewSource h ? "html, " + h.Html?.Length + " chars" : "");
+                case WebView w: return "[web] " + (w.Source is UrlWebViewSource u ? u.Url : w.Source is HtmlWebViewSource h ? "html, " + h.Html?.Length + " chars" : "") + (Renderers.WebText(w) is string t ? " | " + t : "");
             }
+            // The stand-ins' progress bars and sliders, by their values.
+            string Value(string name) => ((double)e.GetType().GetProperty(name).GetValue(e)).ToString("0.##");
+            if (e.GetType().GetProperty("Progress") != null && e.GetType().GetProperty("Maximum") != null)
+                return $"[progress] {Value("Progress")} of {Value("Minimum")}-{Value("Maximum")}";
+            if (e.GetType().GetMethod("Drag") != null)
+                return e.GetType().GetProperty("ShowRange").GetValue(e) is true
+                    ? $"[slider] {Value("RangeStart")}-{Value("RangeEnd")} of {Value("Minimum")}-{Value("Maximum")}"
+                    : $"[slider] {Value("Value")} of {Value("Minimum")}-{Value("Maximum")}";
             var p = e.GetType().GetProperty("Source");
             if (p != null && typeof(ImageSource).IsAssignableFrom(p.PropertyType))
             {
