@@ -23,34 +23,39 @@ namespace Phone
         static readonly MainLoop loop = PhonePlatform.Loop;
         static readonly ConcurrentQueue<string> input = new ConcurrentQueue<string>();
         static readonly ConditionalWeakTable<object, Dictionary<object, View>> itemViews = new ConditionalWeakTable<object, Dictionary<object, View>>();
-        static readonly TimeSpan settleQuiet = TimeSpan.FromMilliseconds(500), settleMax = TimeSpan.FromSeconds(30);
+        // The app waits 700 ms before each list load, so "wait" needs a quiet second.
+        static readonly TimeSpan settleQuiet = TimeSpan.FromSeconds(1), settleMax = TimeSpan.FromSeconds(30);
         static TextWriter output = TextWriter.Synchronized(Console.Out);
         static List<Line> lines = new List<Line>();
         static List<Page> shown = new List<Page>();
         static List<ScrollView> scrolls = new List<ScrollView>();
         static List<VisualElement> fresh;
         static bool quit, showDue, echo;
+        static int handled;
         static DateTime settleUntil;
         static Action<string> answer;
         static readonly Queue<Action> questions = new Queue<Action>();
         static readonly object subscriber = new object();
 
-        /// <summary>Sets up the phone on this thread, runs start on the main loop, then serves the input until quit or its end.</summary>
+        /// <summary>Raised on the main thread when the phone has handled all input and waits for more, with the count of lines handled.</summary>
+        public static event Action<int> Idle;
+
+        /// <summary>Sets up the phone on this thread, runs start on the main loop, then serves the input
+        /// (the reader's lines, or with no reader those given to Send) until quit or its end.</summary>
         public static void Run(TextReader reader, TextWriter writer, Action start)
         {
             output = TextWriter.Synchronized(writer);
             quit = false;
             echo = reader != Console.In || Console.IsInputRedirected;
             PhonePlatform.Init();
-            new Thread(() =>
-            {
-                string l;
-                while ((l = reader.ReadLine()) != null) { input.Enqueue(l); loop.Pulse(); }
-                input.Enqueue(null);
-                loop.Pulse();
-            }) { IsBackground = true }.Start();
-            loop.Enqueue(start);
-            showDue = true;
+            if (reader != null)
+                new Thread(() =>
+                {
+                    string l;
+                    while ((l = reader.ReadLine()) != null) Send(l);
+                    Send(null);
+                }) { IsBackground = true }.Start();
+            Start(start);
             while (!quit)
             {
                 if (loop.RunOne() || Appear()) continue;
@@ -62,9 +67,34 @@ namespace Phone
                 settleUntil = default;
                 if (showDue && answer == null) { showDue = false; Show(); }
                 if (input.TryDequeue(out var line)) Handle(line);
-                else loop.Sleep(TimeSpan.FromSeconds(1));
+                else
+                {
+                    Idle?.Invoke(handled);
+                    loop.Sleep(TimeSpan.FromSeconds(1));
+                }
             }
         }
+
+        /// <summary>One line of input, as if typed; null ends the input.</summary>
+        public static void Send(string line)
+        {
+            input.Enqueue(line);
+            loop.Pulse();
+        }
+
+        static readonly MethodInfo clearSubscribers = typeof(MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static);
+
+        /// <summary>Runs start (which makes the app) on the main loop. On a running phone this starts the app
+        /// anew, as after its process ended: the old app's message subscribers and an open question go.</summary>
+        public static void Start(Action start) => loop.Enqueue(() =>
+        {
+            clearSubscribers.Invoke(null, null);
+            Subscribe();
+            questions.Clear();
+            answer = null;
+            showDue = true;
+            start();
+        });
 
         public static void Quit() => quit = true;
 
@@ -112,7 +142,7 @@ namespace Phone
         // MessagingCenter with the page as sender, under the names Page keeps in these fields.
         static string Signal(string field) => (string)typeof(Page).GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetRawConstantValue();
 
-        static Shell()
+        static void Subscribe()
         {
             MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Signal("AlertSignalName"),
                 async (p, a) => a.SetResult(await Ask("alert", a.Title, a.Message, a.Accept, a.Cancel) == a.Accept && a.Accept != null));
@@ -124,6 +154,7 @@ namespace Phone
 
         static void Handle(string line)
         {
+            handled++;
             if (line == null) { quit = true; return; }
             if (echo) output.WriteLine("> " + line);
             showDue = true;
