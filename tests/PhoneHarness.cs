@@ -62,7 +62,7 @@ public sealed class PhoneHarness
     readonly Capture screen = new Capture(), console = new Capture();
     readonly object gate = new object();
     readonly BlockingCollection<IHost> built = new BlockingCollection<IHost>();
-    int sent, idle;
+    int sent, idle, printed;
     Thread main;
     IHost server;
 
@@ -141,10 +141,11 @@ public sealed class PhoneHarness
         Wait();
     }
 
-    /// <summary>Sends one line to the phone and returns what it printed once it has handled it.</summary>
+    /// <summary>Sends one line to the phone and returns what it printed once it has handled it (and since the last line).</summary>
     public string Send(string line)
     {
-        int from = screen.Length, target;
+        // From where the last command's output ended: what the phone printed in between (a late toast) belongs to this one.
+        int from = printed, target;
         lock (gate) target = ++sent;
         Shell.Send(line);
         lock (gate)
@@ -152,6 +153,7 @@ public sealed class PhoneHarness
                 if (!Monitor.Wait(gate, TimeSpan.FromSeconds(60)))
                     throw new TimeoutException($"the phone did not finish \"{line}\":\n{screen.Since(from)}");
         Output = screen.Since(from);
+        printed = from + Output.Length;
         var lines = Output.Split('\n');
         var top = Array.FindLastIndex(lines, l => l.StartsWith("== "));
         if (top >= 0)

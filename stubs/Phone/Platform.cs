@@ -22,13 +22,15 @@ namespace Phone
     public sealed class MainLoop : SynchronizationContext
     {
         readonly object gate = new object();
-        readonly Queue<Action> work = new Queue<Action>();
-        readonly List<(DateTime due, TimeSpan every, Func<bool> tick)> timers = new List<(DateTime, TimeSpan, Func<bool>)>();
+        // Each piece of work says whether a quiet timer's tick caused it (posted while such a tick or its work ran).
+        readonly Queue<(Action run, bool tick)> work = new Queue<(Action, bool)>();
+        bool ticking;
+        readonly List<(DateTime due, TimeSpan every, Func<bool> tick, bool quiet)> timers = new List<(DateTime, TimeSpan, Func<bool>, bool)>();
         static long httpActive;
         static readonly MeterListener http = new MeterListener();
 
         public Thread Thread { get; private set; }
-        /// <summary>When posted work (not a timer tick) or a command last ran.</summary>
+        /// <summary>When posted work (not a timer tick, nor work a quiet timer's tick caused) or a command last ran.</summary>
         public DateTime LastWork { get; set; } = DateTime.UtcNow;
         public bool Busy { get { lock (gate) return work.Count > 0 || Interlocked.Read(ref httpActive) > 0; } }
 
@@ -62,12 +64,14 @@ namespace Phone
 
         public void Enqueue(Action a)
         {
-            lock (gate) { work.Enqueue(a); Monitor.PulseAll(gate); }
+            lock (gate) { work.Enqueue((a, ticking && Thread.CurrentThread == Thread)); Monitor.PulseAll(gate); }
         }
 
-        public void AddTimer(TimeSpan every, Func<bool> tick)
+        /// <summary>A quiet timer (Device.StartTimer: clocks, countdowns) keeps ticking without keeping "wait" waiting;
+        /// animation frames are not quiet, so an animation is waited for.</summary>
+        public void AddTimer(TimeSpan every, Func<bool> tick, bool quiet = false)
         {
-            lock (gate) { timers.Add((DateTime.UtcNow + every, every, tick)); Monitor.PulseAll(gate); }
+            lock (gate) { timers.Add((DateTime.UtcNow + every, every, tick, quiet)); Monitor.PulseAll(gate); }
         }
 
         /// <summary>Wakes the loop (new input arrived).</summary>
@@ -76,8 +80,8 @@ namespace Phone
         /// <summary>Runs one piece of posted work or one due timer tick; false when nothing is due.</summary>
         public bool RunOne()
         {
-            Action next = null;
-            (DateTime due, TimeSpan every, Func<bool> tick) timer = default;
+            (Action run, bool tick) next = default;
+            (DateTime due, TimeSpan every, Func<bool> tick, bool quiet) timer = default;
             lock (gate)
             {
                 if (work.Count > 0) next = work.Dequeue();
@@ -89,12 +93,14 @@ namespace Phone
                     timers.RemoveAt(i);
                 }
             }
-            if (next != null)
+            ticking = next.run == null ? timer.quiet : next.tick;
+            if (next.run != null)
             {
-                Run(next);
-                LastWork = DateTime.UtcNow;
+                Run(next.run);
+                if (!next.tick) LastWork = DateTime.UtcNow;
             }
-            else Run(() => { if (timer.tick()) AddTimer(timer.every, timer.tick); });
+            else Run(() => { if (timer.tick()) AddTimer(timer.every, timer.tick, timer.quiet); });
+            ticking = false;
             return true;
         }
 
@@ -178,7 +184,7 @@ namespace Phone
 
         public void OpenUriAction(Uri uri) => Shell.Print("[browser] " + uri);
 
-        public void StartTimer(TimeSpan interval, Func<bool> callback) => Loop.AddTimer(interval, callback);
+        public void StartTimer(TimeSpan interval, Func<bool> callback) => Loop.AddTimer(interval, callback, true);
 
         public void QuitApplication() => Shell.Quit();
 

@@ -1,10 +1,10 @@
 // Stands in for the phone, not for the app: the platform renderers of the app's video views
 // (client.LiteAVSDKLibrary's VideoEditor, VideoRecorder and VideoPlayer), which only raise
-// commands. A renderer takes a view's commands once the view is on screen and answers with the
+// commands, and of a web view showing the app's local editor page. A renderer takes a view's commands once the view is on screen and answers with the
 // notifications a renderer sends, working on the files. Nothing is decoded or drawn: a video or
 // music file here lasts one millisecond per byte (VideoFiles.Duration), so generating writes the
 // kept span of the source's bytes and recording writes a byte per recorded millisecond.
-// Playing and recording advance on main-loop timers, a second a tick (so the screen settles between ticks).
+// Playing and recording advance on main-loop timers, a second a tick.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,7 +42,7 @@ namespace Phone
                 case VideoEditor editor: new EditorRenderer(editor); break;
                 case VideoRecorder recorder: new RecorderRenderer(recorder); break;
                 case VideoPlayer player: new PlayerRenderer(player); break;
-                case WebView web: webs.Add(web, new WebRenderer(web)); break;
+                case WebView web when web.Source is HtmlWebViewSource local && local.BaseUrl != null: webs.Add(web, new WebRenderer(web, local)); break;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Phone
         }
 
         /// <summary>A position in ms that moves a second a tick while running; Tick sees each step.</summary>
-        public sealed class Clock
+        sealed class Clock
         {
             int run;
             public long Position;
@@ -253,27 +253,17 @@ namespace Phone
             }
         }
 
-        /// <summary>Loads its source (Navigated once it is set). No script runs here: the local editor page that
-        /// RichTextEditPage opens (index.html in the app's web folder, not in the source) is played as one text, which
-        /// typing fills, updateData(text) sets and vm.getData() gives back in Base64, as the page calls them.</summary>
+        /// <summary>A web view showing a local page (HTML with a base address in the app's web folder): the editor page
+        /// RichTextEditPage opens (index.html there, not in the source). No script runs here: the page is played as one
+        /// text, which typing fills, updateData(text) sets and vm.getData() gives back in Base64, as the page calls them.</summary>
         sealed class WebRenderer
         {
-            readonly WebView view;
             public string Text;
 
-            public WebRenderer(WebView view)
+            public WebRenderer(WebView view, HtmlWebViewSource local)
             {
-                this.view = view;
                 ((IWebViewController)view).EvaluateJavaScriptRequested += Evaluate;
-                view.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(WebView.Source)) Load(); };
-                Load();
-            }
-
-            void Load()
-            {
-                var url = (view.Source as UrlWebViewSource)?.Url ?? (view.Source as HtmlWebViewSource)?.BaseUrl + "index.html";
-                if (view.Source != null)
-                    Post(() => ((IWebViewController)view).SendNavigated(new WebNavigatedEventArgs(WebNavigationEvent.NewPage, view.Source, url, WebNavigationResult.Success)));
+                Post(() => ((IWebViewController)view).SendNavigated(new WebNavigatedEventArgs(WebNavigationEvent.NewPage, local, local.BaseUrl + "index.html", WebNavigationResult.Success)));
             }
 
             Task<string> Evaluate(string script)
@@ -284,7 +274,7 @@ namespace Phone
             }
         }
 
-        /// <summary>Plays its Source: ready and first frame when set, then progress to its end (a local file's length; an address's is unknown, so it plays on).</summary>
+        /// <summary>Plays its Source: ready and first frame when set, then progress to its end (a local file's length; an address's length is unknown, so it reports none).</summary>
         sealed class PlayerRenderer
         {
             readonly VideoPlayer view;
@@ -298,12 +288,12 @@ namespace Phone
                 view.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(VideoPlayer.Source)) Load(); };
                 clock.Tick = () =>
                 {
-                    if (duration > 0 && clock.Position >= duration)
+                    if (clock.Position >= duration)
                     {
                         Notify(VideoPlayerNotifyType.End);
                         if ((bool)view.GetValue(VideoPlayer.LoopProperty)) clock.Start(0); else clock.Stop();
                     }
-                    else if (duration > 0) view.SendNotify(new VideoPlayerNotifyEventArgs { Type = VideoPlayerNotifyType.Progress, ProgressCurr = clock.Position, ProgressTotal = duration, ProgressBuffer = duration });
+                    else view.SendNotify(new VideoPlayerNotifyEventArgs { Type = VideoPlayerNotifyType.Progress, ProgressCurr = clock.Position, ProgressTotal = duration, ProgressBuffer = duration });
                 };
                 Load();
             }
@@ -326,7 +316,7 @@ namespace Phone
             void Play()
             {
                 if (clock.Running) return;
-                clock.Resume();
+                if (duration > 0) clock.Resume();
                 Notify(VideoPlayerNotifyType.Start);
             }
 
