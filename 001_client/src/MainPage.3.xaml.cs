@@ -62,6 +62,15 @@ namespace client
             DataServices.Instance.UpdateToken();
         }
 
+        private async void LogoutHandle_Tapped(object sender, EventArgs e)
+        {
+            await ClearToken();
+            model.UserInfo = null;
+            // A login finished earlier may have left the wait signalled; the next login panel waits afresh.
+            waitLoginAutoResetEvent.Reset();
+            ChangeNav(Enums.MainNavType.Home);
+        }
+
         #endregion //UserView 
 
         #region 功能tab页

@@ -50,7 +50,15 @@ namespace client.Models
         public Color StateTextColor => State == OrderStateType.UnPay ? Color.FromHex("#e14c4c") : Color.FromHex("#bba582");
         public bool PayInfoVisible => State != OrderStateType.UnPay && State != OrderStateType.Closed && PayTime != null;
         public string PayTypeText => PayType == PayType.Alipay ? "支付宝" : PayType == PayType.Wechat ? "微信支付" : PayType == PayType.Free ? "免费" : "";
-        public string TotalPayText => $"¥{TotalPay:0.00}";
+        public string TotalPayText => $"{TotalPay:0.00}";
+        public string ActualPayText => PayTime == null ? "" : TotalPayText;
+        public int Num_ => Num;
+        public bool ReceiveTimeVisible => false;
+        // The detail page lists an order's goods: a course order holds the one course.
+        public OrderModel[] Items => new[] { this };
+        public double InnerListHeight => 105;
+        public ImageSource IconImage => LogoImage;
+        public string SellerName => OrgName;
         public string CreateTimeText => CreateTime.ToString("yyyy-MM-dd HH:mm:ss");
         public string PayTimeText => PayTime?.ToString("yyyy-MM-dd HH:mm:ss") ?? "";
     }

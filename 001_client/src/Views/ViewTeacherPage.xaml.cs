@@ -19,6 +19,13 @@ namespace client.Views
             InitializeComponent();
             this.model = model;
             BindingContext = model;
+
+            userTabs.UserID = model.ID;
+            userTabs.AddTab("作品", "check/user/news", new DataTemplate(LoadWorkChoiceTemplate));
+            if (model.HasCourse)
+            {
+                userTabs.AddTab("课程", "check/user/course", new DataTemplate(LoadDataTemplate));
+            }
         }
 
         private void FocusHandle_Tapped(object sender, EventArgs e)

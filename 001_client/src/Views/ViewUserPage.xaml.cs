@@ -23,6 +23,10 @@ namespace client.Views
             InitializeComponent();
             this.model = model;
             BindingContext = model;
+
+            userTabs.UserID = model.ID;
+            userTabs.AddTab("作品", "check/user/news", UserTabsView.PostTemplate(ItemHandle_Tapped));
+            userTabs.AddTab("喜欢", "check/user/news/favourite", UserTabsView.PostTemplate(ItemHandle_Tapped));
         }
 
         private void VideoPageReturnHandle_Tapped(object sender, EventArgs e)
