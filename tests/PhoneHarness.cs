@@ -62,11 +62,11 @@ public sealed class PhoneHarness
     readonly Capture screen = new Capture(), console = new Capture();
     readonly object gate = new object();
     readonly BlockingCollection<IHost> built = new BlockingCollection<IHost>();
-    int sent, idle;
+    int sent, idle, printed;
     Thread main;
     IHost server;
 
-    /// <summary>What the last command printed: toasts, dialogs, the page.</summary>
+    /// <summary>What the phone printed up to the end of the last command since the one before: toasts, dialogs, the page.</summary>
     public string Output { get; private set; } = "";
     /// <summary>The page as shown last: its "== title" line and its numbered lines.</summary>
     public string Screen { get; private set; } = "";
@@ -144,7 +144,7 @@ public sealed class PhoneHarness
     /// <summary>Sends one line to the phone and returns what it printed once it has handled it.</summary>
     public string Send(string line)
     {
-        int from = screen.Length, target;
+        int from = printed, target;
         lock (gate) target = ++sent;
         Shell.Send(line);
         lock (gate)
@@ -152,6 +152,7 @@ public sealed class PhoneHarness
                 if (!Monitor.Wait(gate, TimeSpan.FromSeconds(60)))
                     throw new TimeoutException($"the phone did not finish \"{line}\":\n{screen.Since(from)}");
         Output = screen.Since(from);
+        printed = from + Output.Length;
         var lines = Output.Split('\n');
         var top = Array.FindLastIndex(lines, l => l.StartsWith("== "));
         if (top >= 0)

@@ -70,6 +70,11 @@ namespace Phone
             lock (gate) { timers.Add((DateTime.UtcNow + every, every, tick)); Monitor.PulseAll(gate); }
         }
 
+        public void ClearTimers()
+        {
+            lock (gate) timers.Clear();
+        }
+
         /// <summary>Wakes the loop (new input arrived).</summary>
         public void Pulse() { lock (gate) Monitor.PulseAll(gate); }
 

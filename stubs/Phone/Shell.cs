@@ -85,10 +85,11 @@ namespace Phone
         static readonly MethodInfo clearSubscribers = typeof(MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static);
 
         /// <summary>Runs start (which makes the app) on the main loop. On a running phone this starts the app
-        /// anew, as after its process ended: the old app's message subscribers and an open question go.</summary>
+        /// anew, as after its process ended: the old app's message subscribers, timers and an open question go.</summary>
         public static void Start(Action start) => loop.Enqueue(() =>
         {
             clearSubscribers.Invoke(null, null);
+            loop.ClearTimers();
             Subscribe();
             questions.Clear();
             answer = null;
