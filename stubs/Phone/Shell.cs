@@ -1,6 +1,6 @@
 // Stands in for the phone (Xamarin.Android's start-up and the device), not for the app:
 // the screen and the finger. It shows the top page as numbered text lines and reads
-// tap N, type N TEXT, back, scroll, wait, quit; dialogs print and take the next line as answer.
+// tap N, type N TEXT, swipe N left|right|up|down, back, scroll, wait, quit; dialogs print and take the next line as answer.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -145,6 +145,9 @@ namespace Phone
                     (box as Editor)?.SendCompleted();
                     (box as SearchBar)?.OnSearchButtonPressed();
                     break;
+                case "swipe":
+                    if (!Swipe(target?.Element, parts.Length > 2 ? parts[2].Trim() : "")) output.WriteLine("(nothing to swipe there: swipe N left|right|up|down)");
+                    break;
                 case "back": Back(); break;
                 case "scroll":
                     foreach (var s in scrolls)
@@ -152,8 +155,26 @@ namespace Phone
                     break;
                 case "wait": settleUntil = DateTime.UtcNow + settleMax; break;
                 case "quit": quit = true; break;
-                default: output.WriteLine("commands: tap N | type N TEXT | back | scroll | wait | quit"); break;
+                default: output.WriteLine("commands: tap N | type N TEXT | swipe N left|right|up|down | back | scroll | wait | quit"); break;
             }
+        }
+
+        /// <summary>A finger drag on the element, or the nearest one holding it that takes a pan, over 3/4 of its size.</summary>
+        static bool Swipe(Element e, string way)
+        {
+            int dir = Array.IndexOf(new[] { "left", "right", "up", "down" }, way);
+            for (; dir >= 0 && e is View v; e = e.Parent)
+            {
+                var pans = v.GestureRecognizers.OfType<IPanGestureController>().ToList();
+                if (pans.Count == 0) continue;
+                double w = v.Width > 0 ? v.Width : PhonePlatform.Screen.Width, h = v.Height > 0 ? v.Height : PhonePlatform.Screen.Height;
+                double dx = dir == 0 ? -w : dir == 1 ? w : 0, dy = dir == 2 ? -h : dir == 3 ? h : 0;
+                pans.ForEach(p => p.SendPanStarted(v, 1));
+                for (int i = 1; i <= 5; i++) pans.ForEach(p => p.SendPan(v, dx * 0.15 * i, dy * 0.15 * i, 1));
+                pans.ForEach(p => p.SendPanCompleted(v, 1));
+                return true;
+            }
+            return false;
         }
 
         /// <summary>The phone's back key: the top page may handle it; a modal page that does not is closed.</summary>
@@ -219,7 +240,8 @@ namespace Phone
         /// <summary>One line per visible element worth showing; a line with no tap of its own taps what holds it.</summary>
         static void Walk(Element e, Action tap, int depth)
         {
-            if (e == null || e is VisualElement v && !v.IsVisible) return;
+            // Hidden, or moved a whole screen away (a pager's parked panel), it is not on screen.
+            if (e == null || e is VisualElement v && (!v.IsVisible || Math.Abs(v.TranslationX) >= PhonePlatform.Screen.Width || Math.Abs(v.TranslationY) >= PhonePlatform.Screen.Height)) return;
             if (e is VisualElement ve && !ve.IsPlatformEnabled) { ve.IsPlatformEnabled = true; fresh.Add(ve); }
             if (e is ScrollView sv) scrolls.Add(sv);
             var own = TapOf(e);

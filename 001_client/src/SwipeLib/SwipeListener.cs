@@ -5,7 +5,7 @@ namespace client.SwipeLib
 {
     /// <summary>
     /// Turns drags on a view into ISwipeCallBack calls along one axis: OnStart, OnDrop while
-    /// dragging, then a swipe when the view was dragged past half its size, else OnNothingSwiped.
+    /// dragging, then a swipe when the view moved past half its size, else OnNothingSwiped.
     /// OnDrop gets the movement since the last call on Android and the whole drag elsewhere, as
     /// the callbacks expect.
     /// </summary>
@@ -41,16 +41,18 @@ namespace client.SwipeLib
                     break;
                 case GestureStatus.Completed:
                 case GestureStatus.Canceled:
+                    // How far the view moved counts, not the finger: the callbacks hold it at 0 where there is no next item.
                     var size = orientation == SwipeOrientation.Horizontal ? view.Width : view.Height;
-                    if (Math.Abs(total) < size / 2)
+                    var moved = orientation == SwipeOrientation.Horizontal ? view.TranslationX : view.TranslationY;
+                    if (Math.Abs(moved) < size / 2)
                         callBack.OnNothingSwiped(view, orientation);
                     else if (orientation == SwipeOrientation.Horizontal)
                     {
-                        if (total < 0) callBack.OnLeftSwipe(view); else callBack.OnRightSwipe(view);
+                        if (moved < 0) callBack.OnLeftSwipe(view); else callBack.OnRightSwipe(view);
                     }
                     else
                     {
-                        if (total < 0) callBack.OnTopSwipe(view); else callBack.OnBottomSwipe(view);
+                        if (moved < 0) callBack.OnTopSwipe(view); else callBack.OnBottomSwipe(view);
                     }
                     break;
             }
