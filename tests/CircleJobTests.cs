@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -14,7 +15,7 @@ public class CircleJobTests
 
     /// <summary>A fresh phone and server, logged in from the circle tab by password, on its posts feed.
     /// The app loads that feed before the user it logged in (the login closes its panel first), so "动态" is tapped.</summary>
-    internal static PhoneHarness LogIn(string user, System.Action<PhoneHarness> before = null)
+    internal static PhoneHarness LogIn(string user, Action<PhoneHarness> before = null)
     {
         var phone = PhoneHarness.Start();
         before?.Invoke(phone);
@@ -51,7 +52,7 @@ public class CircleJobTests
     /// <summary>On the create-circle page: each part of the form filled, then submitted; what each submit printed.</summary>
     static string[] FillAndSubmit(PhoneHarness phone, string name, string nameBox = "请输入圈子名称")
     {
-        var said = new System.Collections.Generic.List<string>();
+        var said = new List<string>();
         phone.Type(nameBox, name);
         said.Add(phone.Tap("提交"));
         phone.Tap("addphoto.png");
@@ -185,8 +186,9 @@ public class CircleJobTests
         phone.Type("请输入圈子名称", "水彩");
         Assert.Contains("圈子的名称要求4~10字", phone.Tap("提交"));
         var said = FillAndSubmit(phone, "水彩写生小组", "水彩");
-        Assert.Equal(new[] { "圈子的图片不能为空", "请选择圈子所属分类", "圈子的描述内容要求10~160字", "请阅读并同意《圈子服务声明》", "圈子创建成功" }
-            .Select((toast, i) => said[i].Contains(toast)), new[] { true, true, true, true, true });
+        var toasts = new[] { "圈子的图片不能为空", "请选择圈子所属分类", "圈子的描述内容要求10~160字", "请阅读并同意《圈子服务声明》", "圈子创建成功" };
+        for (int i = 0; i < toasts.Length; i++)
+            Assert.Contains(toasts[i], said[i]);
         var circle = phone.Api("quanzi/list", user: Member1)["data"]["quanzis"].Single(c => (string)c["name"] == "水彩写生小组");
         Assert.StartsWith(PhoneHarness.ServerUrl + "files/", (string)circle["logo"]);
         Assert.Equal("绘画", (string)phone.Api("quanzi/detail", "quanziId=" + circle["id"])["data"]["labels"]);
