@@ -66,7 +66,7 @@ public sealed class PhoneHarness
     Thread main;
     IHost server;
 
-    /// <summary>What the last command printed: toasts, dialogs, the page.</summary>
+    /// <summary>What the phone printed up to the end of the last command since the one before: toasts, dialogs, the page.</summary>
     public string Output { get; private set; } = "";
     /// <summary>The page as shown last: its "== title" line and its numbered lines.</summary>
     public string Screen { get; private set; } = "";
@@ -141,10 +141,9 @@ public sealed class PhoneHarness
         Wait();
     }
 
-    /// <summary>Sends one line to the phone and returns what it printed once it has handled it (and since the last line).</summary>
+    /// <summary>Sends one line to the phone and returns what it printed once it has handled it.</summary>
     public string Send(string line)
     {
-        // From where the last command's output ended: what the phone printed in between (a late toast) belongs to this one.
         int from = printed, target;
         lock (gate) target = ++sent;
         Shell.Send(line);

@@ -14,17 +14,7 @@ using Xunit;
 [Collection("phone")]
 public class VideoJobTests
 {
-    internal static PhoneHarness LoggedIn()
-    {
-        var phone = PhoneHarness.Start();
-        phone.Tap("我的");
-        phone.Wait();
-        phone.Tap("密码登录");
-        phone.Type("手机号", "13800000001");
-        phone.Type("密码", "123456"); // its Go key signs in
-        phone.Wait();
-        return phone;
-    }
+    internal static PhoneHarness LoggedIn() => HomeAccountJobTests.SignIn(PhoneHarness.Start(), "13800000001");
 
     static string Folder(string name) => Directory.CreateDirectory(Path.Combine(PhoneHarness.DataDir, name)).FullName;
 
