@@ -1,5 +1,5 @@
-// Stands in for the phone, not for the app: the platform renderers of the app's video views
-// (client.LiteAVSDKLibrary's VideoEditor, VideoRecorder and VideoPlayer), which only raise
+// Stands in for the phone, not for the app: the platform renderers of the app's video editor and
+// recorder views (client.LiteAVSDKLibrary's VideoEditor and VideoRecorder), which only raise
 // commands, and of a web view showing the app's local editor page. A renderer takes a view's commands once the view is on screen and answers with the
 // notifications a renderer sends, working on the files. Nothing is decoded or drawn: a video or
 // music file here lasts one millisecond per byte (VideoFiles.Duration), so generating writes the
@@ -15,7 +15,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using client.LiteAVSDKLibrary;
-using client.LiteAVSDKLibrary.EventArgs;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 
@@ -41,7 +40,6 @@ namespace Phone
             {
                 case VideoEditor editor: new EditorRenderer(editor); break;
                 case VideoRecorder recorder: new RecorderRenderer(recorder); break;
-                case VideoPlayer player: new PlayerRenderer(player); break;
                 case WebView web when web.Source is HtmlWebViewSource local && local.BaseUrl != null: webs.Add(web, new WebRenderer(web, local)); break;
             }
         }
@@ -271,63 +269,6 @@ namespace Phone
                 var set = Regex.Match(script, @"^updateData\((.*)\)$", RegexOptions.Singleline);
                 if (set.Success) Text = JsonConvert.DeserializeObject<string>(set.Groups[1].Value);
                 return Task.FromResult(script == "vm.getData()" && Text != null ? Convert.ToBase64String(Encoding.UTF8.GetBytes(Text)) : null);
-            }
-        }
-
-        /// <summary>Plays its Source: ready and first frame when set, then progress to its end (a local file's length; an address's length is unknown, so it reports none).</summary>
-        sealed class PlayerRenderer
-        {
-            readonly VideoPlayer view;
-            readonly Clock clock = new Clock();
-            long duration;
-
-            public PlayerRenderer(VideoPlayer view)
-            {
-                this.view = view;
-                view.CommendRequested += Command;
-                view.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(VideoPlayer.Source)) Load(); };
-                clock.Tick = () =>
-                {
-                    if (clock.Position >= duration)
-                    {
-                        Notify(VideoPlayerNotifyType.End);
-                        if ((bool)view.GetValue(VideoPlayer.LoopProperty)) clock.Start(0); else clock.Stop();
-                    }
-                    else view.SendNotify(new VideoPlayerNotifyEventArgs { Type = VideoPlayerNotifyType.Progress, ProgressCurr = clock.Position, ProgressTotal = duration, ProgressBuffer = duration });
-                };
-                Load();
-            }
-
-            void Notify(VideoPlayerNotifyType type) => view.SendNotify(new VideoPlayerNotifyEventArgs { Type = type });
-
-            void Load()
-            {
-                clock.Stop();
-                if (string.IsNullOrEmpty(view.Source)) return;
-                duration = File.Exists(view.Source) ? VideoFiles.Duration(view.Source) : 0;
-                Post(() =>
-                {
-                    Notify(VideoPlayerNotifyType.Ready);
-                    Notify(VideoPlayerNotifyType.FirstFrame);
-                    if ((bool)view.GetValue(VideoPlayer.AutoPlayProperty)) Play();
-                });
-            }
-
-            void Play()
-            {
-                if (clock.Running) return;
-                if (duration > 0) clock.Resume();
-                Notify(VideoPlayerNotifyType.Start);
-            }
-
-            void Command(object sender, VideoPlayerCommendEventArgs e)
-            {
-                switch (e.Type)
-                {
-                    case PlayerCommendType.Pause: clock.Stop(); break;
-                    case PlayerCommendType.Resume: if (!string.IsNullOrEmpty(view.Source)) Play(); break;
-                    case PlayerCommendType.StopPlay: clock.Stop(); clock.Position = 0; break;
-                }
             }
         }
     }
