@@ -118,6 +118,23 @@ public class HomeAccountJobTests
     }
 
     [Fact]
+    public void AfterARefusedCodeRequestAValidNumberGetsItsCode()
+    {
+        var phone = PhoneHarness.Start();
+        phone.Tap("我的");
+        phone.Wait();
+        var box = phone.Line("手机号", true);
+        phone.Type("手机号", "13900000000");
+
+        Assert.Contains("[toast] 该手机号未注册", phone.Tap("获取验证码") + phone.Wait());
+
+        phone.Send($"type {box} 13800000004");
+        phone.Tap("60s后重新获取");
+        Until(phone, said => phone.SmsCode("13800000004") != null);
+        Assert.NotNull(phone.SmsCode("13800000004"));
+    }
+
+    [Fact]
     public void LogoutGoesHomeAndTheMyTabAsksForLoginAgain()
     {
         var phone = SignIn(PhoneHarness.Start(), "13800000001");

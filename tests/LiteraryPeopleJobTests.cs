@@ -47,6 +47,7 @@ public class LiteraryPeopleJobTests
         Until(phone, said => phone.Line("卡有效期：购买成功后180天") > 0);
 
         Assert.True(phone.Line("浙江省杭州市西湖区文三路 100 号") > 0 && phone.Line("总 课 时：24课时") > 0, phone.Screen);
+        Assert.True(phone.Line("最近在学：1人") > 0 && phone.Line("累计报名：15人") > 0, phone.Screen);
         // Leaving the page ends its 30 s poll of the description's height, which keeps "wait" busy.
         phone.Send("back");
     }

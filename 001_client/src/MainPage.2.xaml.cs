@@ -497,13 +497,13 @@ namespace client
         }
 
         /// <summary>
-        /// The request is gated by the countdown: none is sent while one is running. The 60-second
-        /// countdown is set before the await, so repeated taps during the request see a running
-        /// countdown.
+        /// The request is gated by UserHelper.TryUseVerifyCode, and a user ID of 0 is passed when
+        /// not logged in. The 60-second countdown is set before the await, so repeated taps during
+        /// the request see a running countdown.
         /// </summary>
         private async void GetVerifyHandle_Tapped(object sender, EventArgs e)
         {
-            if (model.VerifyWaitSeconds < 1)
+            if (client.Data.UserHelper.TryUseVerifyCode(model.UserInfo == null ? 0 : model.UserInfo.ID))
             {
                 if (model.UseVerity)
                 {
@@ -587,7 +587,7 @@ namespace client
 
         private async void GetVerifyHandle_Tapped1(object sender, EventArgs e)
         {
-            if (model.VerifyWaitSeconds1 < 1)
+            if (client.Data.UserHelper.TryUseVerifyCode())
             {
                 model.VerifyWaitSeconds1 = 60;
                 GetPhoneVerifyCode1_Tapped(sender, e);

@@ -12,12 +12,17 @@ builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
 var app = builder.Build();
 
 State S = null!;
+// The tokens it issued, one "token userId" line each, so a login outlives a restart.
+var tokenFile = Path.Combine(AppContext.BaseDirectory, "tokens.txt");
 // Requests wait until the seed is loaded, then run one at a time against the state.
 var gate = new SemaphoreSlim(0, 1);
 app.Lifetime.ApplicationStarted.Register(() =>
 {
     var baseUrl = app.Urls.First().TrimEnd('/');
     S = State.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"), baseUrl);
+    if (File.Exists(tokenFile))
+        foreach (var line in File.ReadAllLines(tokenFile).Select(l => l.Split(' ')))
+            S.Tokens[line[0]] = int.Parse(line[1]);
     Console.WriteLine($"Back end stand-in at {baseUrl}/ ({S.Users.Count} seed users, see seed.json)");
     gate.Release();
 });
@@ -51,6 +56,7 @@ string SignIn(User u)
 {
     var token = Guid.NewGuid().ToString("N");
     S.Tokens[token] = u.Id;
+    File.AppendAllText(tokenFile, $"{token} {u.Id}\n");
     return token;
 }
 User? ByPhone(string? phone) => S.Users.FirstOrDefault(u => u.Phone == phone);

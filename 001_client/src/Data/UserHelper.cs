@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
@@ -12,6 +13,26 @@ namespace client.Data
 {
     public static class UserHelper
     {
+        static readonly Dictionary<int, List<DateTime>> verifyCodeUses = new Dictionary<int, List<DateTime>>();
+
+        /// <summary>
+        /// Counts one SMS code request for the user (0 when not logged in). At most five are let
+        /// through in ten minutes; past that it shows a toast and answers false.
+        /// </summary>
+        public static bool TryUseVerifyCode(int userId = 0)
+        {
+            if (!verifyCodeUses.TryGetValue(userId, out var uses))
+                verifyCodeUses[userId] = uses = new List<DateTime>();
+            uses.RemoveAll(t => t < DateTime.Now.AddMinutes(-10));
+            if (uses.Count >= 5)
+            {
+                UserDialogs.Instance.Toast(new ToastConfig("获取验证码太频繁，请稍后再试") { BackgroundColor = App.ToastFailColor });
+                return false;
+            }
+            uses.Add(DateTime.Now);
+            return true;
+        }
+
         /// <summary>
         /// Handles a scanned code string. It awaits network and navigation calls, so call it from
         /// the UI thread.

@@ -106,6 +106,8 @@ namespace client.Views {
 					try {
 						var courseDetail = data.Data.ToObject<Data.HttpCourseDetailData>();
 						model.Course.Desp = courseDetail.Course.Desp;
+						model.Course.CurrentStudentCount = courseDetail.StudentCount;
+						model.Course.TotalSellCount = courseDetail.SoldCount;
 						model.Course.CourseHours = courseDetail.Course.CourseHours;
 						model.Course.Content = courseDetail.Course.Content;
 						model.Course.WeekPic = courseDetail.Course.PlanPic;
