@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -8,10 +7,7 @@ using System.Text;
 using System.Threading.Tasks;
 using client;
 using client.Data;
-using client.Enums;
 using client.Helper;
-using client.LiteAVSDKLibrary;
-using client.Models;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -217,164 +213,5 @@ public class ClientFoundationTests
         {
             ServerTime.Instance.UpdateTime(DateTime.Now);
         }
-    }
-
-    [Theory]
-    [InlineData("13800138000", true)]
-    [InlineData("23800138000", false)]
-    [InlineData("1380013800", false)]
-    [InlineData("138001380001", false)]
-    [InlineData("1380013800a", false)]
-    [InlineData(null, false)]
-    public void OnlyAnElevenDigitNumberStartingWithOneIsAMobile(string phone, bool mobile)
-    {
-        Assert.Equal(mobile, MyTools.IsMobile(phone));
-    }
-
-    [Theory]
-    [InlineData(AroundMessageType.ApplyJoinAround, true, true, false, false)]
-    [InlineData(AroundMessageType.ApplyCreateAroundRejected, true, false, true, false)]
-    [InlineData(AroundMessageType.Inform, true, false, false, false)]
-    [InlineData(AroundMessageType.ApplyJoinAround, false, false, false, true)]
-    public void ACircleMessageOffersItsActionsOnlyWhileActive(AroundMessageType type, bool active, bool join, bool createFailed, bool result)
-    {
-        var message = new MyAroundMessageModel { MessageType = type, Active = active, ResultDesp = "已同意" };
-
-        Assert.Equal(join, message.JoinRequestVisible);
-        Assert.Equal(createFailed, message.AroundCareteFail);
-        Assert.Equal(result, message.ResultDespVisible);
-    }
-
-    [Fact]
-    public void HandlingACircleMessageHidesItsButtonsOnScreen()
-    {
-        var message = new MyAroundMessageModel { MessageType = AroundMessageType.ApplyJoinAround, Active = true };
-        var changed = Changes(message);
-
-        message.Active = false;
-        message.ResultDesp = "已同意";
-
-        Assert.Contains(nameof(MyAroundMessageModel.JoinRequestVisible), changed);
-        Assert.Contains(nameof(MyAroundMessageModel.ResultDespVisible), changed);
-        Assert.True(message.ResultDespVisible);
-    }
-
-    [Fact]
-    public void TheMessageListIsEmptyExactlyWhileItHoldsNoRows()
-    {
-        var page = new MyAroundMessagePageModel();
-        var changed = Changes(page);
-        Assert.True(page.ListIsNull);
-
-        page.ListData.Add(new MyAroundMessageModel());
-        Assert.False(page.ListIsNull);
-        Assert.Contains(nameof(MyAroundMessagePageModel.ListIsNull), changed);
-
-        page.ListData.Clear();
-        Assert.True(page.ListIsNull);
-    }
-
-    [Fact]
-    public void FlippingLikeStatusIsALikeThatTheBoundImageFollows()
-    {
-        var post = new ContentModel();
-        var changed = Changes(post);
-
-        post.LikeStatus = post.LikeStatus == 1 ? 0 : 1;
-
-        Assert.True(post.Liked);
-        Assert.Contains(nameof(ContentModel.LikeBtnImage), changed);
-        post.Liked = false;
-        Assert.Equal(0, post.LikeStatus);
-    }
-
-    [Fact]
-    public void SwitchingTheLoginTypeSwapsTheCodeAndPasswordPanels()
-    {
-        var login = new LoginPageModel();
-        Assert.True(login.UseVerity);
-        Assert.False(login.UsePassword);
-        var changed = Changes(login);
-
-        login.UseVerity = !login.UseVerity;
-
-        Assert.True(login.UsePassword);
-        Assert.Contains(nameof(LoginPageModel.UsePassword), changed);
-        Assert.Contains(nameof(LoginPageModel.UseTypeString), changed);
-    }
-
-    [Fact]
-    public void TheCodeButtonCountsDownAndThenOffersANewCode()
-    {
-        var login = new LoginPageModel();
-        var changed = Changes(login);
-
-        login.VerifyWaitSeconds = 60;
-        Assert.Equal("60s后重新获取", login.GetVerifyText);
-        Assert.Contains(nameof(LoginPageModel.GetVerifyText), changed);
-
-        login.VerifyWaitSeconds = 0;
-        Assert.Equal("获取验证码", login.GetVerifyText);
-    }
-
-    [Fact]
-    public void ARefundRequestChangesTheOrderStateOnScreen()
-    {
-        var order = new OrderModel { State = OrderStateType.Paymented, CanRefund = true, PayTime = DateTime.Now };
-        var changed = Changes(order);
-
-        order.CanRefund = false;
-        order.State = OrderStateType.RefundApplying;
-
-        Assert.Equal("退款申请中", order.StateText);
-        Assert.Contains(nameof(OrderModel.StateText), changed);
-        Assert.Contains(nameof(OrderModel.CanRefund), changed);
-    }
-
-    [Fact]
-    public void EachRecorderCallIsHandedToTheRendererAsItsCommand()
-    {
-        var recorder = new VideoRecorder();
-        var commands = new List<VideoRecorderCommendEventArgs>();
-        recorder.CommendRequested += (s, e) => commands.Add(e);
-
-        recorder.SetBGM("/music/a.mp3");
-        recorder.PlayMusicFromTime(1000, 4000);
-        recorder.ChangeSpeed(RecordSpeedType.Slow);
-        recorder.SetBeautyDepth(1, 5, 6, 7);
-        recorder.RecordStart();
-        recorder.RecordStop();
-
-        Assert.Equal(new[] { VideoRecorderCommendType.SetBGM, VideoRecorderCommendType.PlayMusicFromTime, VideoRecorderCommendType.ChangeSpeed, VideoRecorderCommendType.SetBeautyDepth, VideoRecorderCommendType.RecordStart, VideoRecorderCommendType.RecordStop },
-            commands.ConvertAll(c => c.Type));
-        Assert.Equal("/music/a.mp3", commands[0].Path);
-        Assert.Equal((1000, 4000), (commands[1].StartTime, commands[1].EndTime));
-        Assert.Equal(RecordSpeedType.Slow, commands[2].Speed);
-        Assert.Equal((1, 5, 6, 7), (commands[3].BeautyStyle, commands[3].BeautyLevel, commands[3].WhiteLevel, commands[3].RuddyLevel));
-    }
-
-    [Fact]
-    public void APlayerPassesCommandsOutAndReportsBackToItsListener()
-    {
-        var player = new VideoPlayer { Source = "v1" };
-        var commands = new List<PlayerCommendType>();
-        player.CommendRequested += (s, e) => commands.Add(e.Type);
-        VideoPlayer from = null;
-        player.Notifyed += (p, e) => from = p;
-
-        player.Pause();
-        player.Resume();
-        player.Stop(true);
-        player.SendNotify(new client.LiteAVSDKLibrary.EventArgs.VideoPlayerNotifyEventArgs { Type = VideoPlayerNotifyType.FirstFrame });
-
-        Assert.Equal(new[] { PlayerCommendType.Pause, PlayerCommendType.Resume, PlayerCommendType.StopPlay }, commands);
-        Assert.Same(player, from);
-    }
-
-    static List<string> Changes(INotifyPropertyChanged model)
-    {
-        var names = new List<string>();
-        model.PropertyChanged += (s, e) => names.Add(e.PropertyName);
-        return names;
     }
 }

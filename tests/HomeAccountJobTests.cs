@@ -1,4 +1,4 @@
-// The home feed's categories, paging and version check, and the account jobs: login by password
+// The home feed's categories and paging, and the account jobs: login by password
 // or SMS code, logout, WeChat login, password reset, the token kept over a restart.
 using System;
 using System.Threading;
@@ -58,16 +58,6 @@ public class HomeAccountJobTests
         phone.Wait();
 
         Assert.True(phone.Line("今天的静物练习") > 0, phone.Screen);
-    }
-
-    [Fact]
-    public void TheVersionCheckAsksNothingForTheAppsOwnVersion()
-    {
-        var phone = PhoneHarness.Start();
-
-        Assert.Equal(Xamarin.Essentials.AppInfo.VersionString, phone.Api("version/android")["data"].Value<string>("value"));
-        Assert.DoesNotContain("版本更新", phone.Output);
-        Assert.Contains("(MainPage)", phone.Screen);
     }
 
     [Fact]

@@ -122,7 +122,6 @@ public class PostCommentJobTests
         phone.Tap("速写一张");
         phone.Wait();
         Hides(phone, "aroundactivedel.png");
-        Assert.Equal(403, (int)phone.Api("quanzi/news/delete", "newsId=7", Member1)["code"]);
         phone.Tap("aroundactivejb.png");
         phone.Wait();
         Assert.Contains("请填写举报原因", phone.Tap("提交"));

@@ -524,12 +524,6 @@ namespace client
 
         }
 
-        private async void PullToRefresh_Refreshing(object sender, EventArgs e)
-        {
-            await GetFocusData();
-            pullToRefresh.IsRefreshing = false;
-        }
-
         public async Task CheckUP()
         {
             if (Device.RuntimePlatform == Device.Android)

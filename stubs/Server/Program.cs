@@ -1,5 +1,6 @@
 // Stands in for the app's back end server, which cannot be had: the HTTP API the client calls
-// through Data/DataServices.cs with the routes of Data/HttpAction.cs (spec: notes/routes.md).
+// through Data/DataServices.cs with the routes of Data/HttpAction.cs (spec: those two files and
+// the fields Data/Models.cs reads).
 // State lives in memory, loaded at start from seed.json beside it. Bind it to loopback:
 //   dotnet run --project stubs/Server -- --urls http://127.0.0.1:5080
 // SMS codes are printed on this console (the SMS gateway's stand-in). Third-party sign-in and
