@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using Com.Tencent.Cos.Xml;
 using Com.Tencent.Cos.Xml.Exception;
@@ -117,5 +118,46 @@ public class Binding004Tests {
 			+ " com/tencent/cos/xml/model/object/PutObjectRequest, java/lang/Object"
 		}, lines);
 		Assert.Same (request, listener.Succeeded);
+	}
+
+	// An app's upload listeners, written as an app writes them: no base constructor call.
+	sealed class UploadProgress : Java.Lang.Object, ICosXmlProgressListener {
+		public readonly List<(long, long)> Calls = new List<(long, long)> ();
+		public void OnProgress (long p0, long p1) => Calls.Add ((p0, p1));
+	}
+
+	sealed class UploadState : Java.Lang.Object, ITransferStateListener {
+		public readonly List<TransferState> States = new List<TransferState> ();
+		public void OnStateChanged (TransferState p0) => States.Add (p0);
+	}
+
+	[Fact]
+	public void UploadTaskReportsProgressAndStateToTheAppsListeners ()
+	{
+		const string Task = "com/tencent/cos/xml/transfer/COSXMLTask";
+		var manager = new TransferManager (NewService (), null);
+		var progress = new UploadProgress ();
+		var state = new UploadState ();
+
+		var lines = JniTrace.Of (() => {
+			var task = manager.Upload (Bucket, "video/1.mp4", "/sdcard/1.mp4", null);
+			task.SetCosXmlProgressListener (progress);
+			task.SetTransferStateListener (state);
+		});
+		// Java calls back the listeners it was handed.
+		var toProgress = (IJavaObject) JavaSide.LastArguments (Task, "setCosXmlProgressListener.(Lcom/tencent/cos/xml/listener/CosXmlProgressListener;)V") [0];
+		var toState = (IJavaObject) JavaSide.LastArguments (Task, "setTransferStateListener.(Lcom/tencent/cos/xml/transfer/TransferStateListener;)V") [0];
+		var completed = JNIEnv.StartCreateInstance ("com/tencent/cos/xml/transfer/TransferState", "()V");
+		JavaSide.Invoke (toProgress, "onProgress", "(JJ)V", 512L, 2048L);
+		JavaSide.Invoke (toState, "onStateChanged", "(Lcom/tencent/cos/xml/transfer/TransferState;)V", completed);
+
+		Assert.Equal (new[] {
+			"com/tencent/cos/xml/transfer/TransferManager upload.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/tencent/cos/xml/transfer/COSXMLUploadTask;"
+			+ " \"" + Bucket + "\", \"video/1.mp4\", \"/sdcard/1.mp4\", null",
+			Task + " setCosXmlProgressListener.(Lcom/tencent/cos/xml/listener/CosXmlProgressListener;)V java/lang/Object",
+			Task + " setTransferStateListener.(Lcom/tencent/cos/xml/transfer/TransferStateListener;)V java/lang/Object",
+		}, lines);
+		Assert.Equal (new[] { (512L, 2048L) }, progress.Calls);
+		Assert.Equal (completed, Assert.Single (state.States).Handle);
 	}
 }

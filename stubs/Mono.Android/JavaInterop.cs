@@ -134,8 +134,8 @@ namespace Java.Interop
 		// A static method returning its own class (a getInstance) returns that class's one instance.
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
 		{
-			Jvm.Call (cls, encodedMember, parameters);
-			return encodedMember.EndsWith (")L" + cls + ";") ? new JniObjectReference (Jvm.Instance (cls)) : default;
+			var o = Jvm.Call<JniObjectReference> (cls, encodedMember, parameters);
+			return encodedMember.EndsWith (")L" + cls + ";") ? new JniObjectReference (Jvm.Instance (cls)) : o;
 		}
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Jvm.Call<bool> (cls, encodedMember, parameters);
 		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Jvm.Call<int> (cls, encodedMember, parameters);
@@ -415,10 +415,16 @@ namespace Java.Interop
 		internal static void Call (string cls, string encodedMember, JniArgumentValue* args) =>
 			System.Diagnostics.Trace.WriteLine (Line (cls, encodedMember, args));
 
+		// An object-returning call gives a new object of its declared return class (a string or
+		// collection of it reads as null); other calls give their type's default.
 		internal static T Call<T> (string cls, string encodedMember, JniArgumentValue* args)
 		{
 			Call (cls, encodedMember, args);
-			return default;
+			var ret = encodedMember.Substring (encodedMember.IndexOf (')') + 1);
+			if (ret [0] != 'L')
+				return default;
+			var h = Alloc (ret.Substring (1, ret.Length - 2), null);
+			return typeof (T) == typeof (IntPtr) ? (T) (object) h : (T) (object) new JniObjectReference (h);
 		}
 
 		internal static T GetField<T> (string cls, IntPtr owner, string encodedMember)

@@ -15,6 +15,9 @@ namespace Java.Lang
 
 		public Object (IntPtr handle, JniHandleOwnership transfer) { SetHandle (handle, transfer); }
 
+		// An app's own subclass (no base call) gets a new Java object of its nearest registered class.
+		public Object () { SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef); }
+
 		public IntPtr Handle { get; private set; }
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
