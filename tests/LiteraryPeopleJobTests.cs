@@ -123,7 +123,7 @@ public class LiteraryPeopleJobTests
         phone.Tap("u4.png");
         phone.Wait();
         Assert.Contains("陈书 (ViewArtistPage)", phone.Screen);
-        Assert.True(phone.Line("行书小品一幅") > 0, phone.Screen);
+        Assert.True(phone.Line("p4a.jpg") > 0, phone.Screen);
 
         phone.Tap("关注");
         phone.Wait();
@@ -134,6 +134,50 @@ public class LiteraryPeopleJobTests
         phone.Wait();
         Assert.True(phone.Line("关注") > 0 && phone.Line("粉丝 0") > 0, phone.Screen);
         Assert.False(phone.Api("check/intro", "userId=4", "13800000001")["data"].Value<bool>("followFlag"));
+    }
+
+    [Fact]
+    public void APostOpensInTheArtistPagesViewWhereItIsLikedAndCommented()
+    {
+        var phone = SignIn(PhoneHarness.Start(), "13800000001");
+        phone.Tap("首页");
+        phone.Wait();
+        phone.Tap("u4.png");
+        phone.Wait();
+        phone.Tap("p4a.jpg?");
+        phone.Wait();
+        var picture = PhoneHarness.ServerUrl + "files/p4";
+        Assert.True(phone.Line(picture + "a.jpg") > 0 && phone.Line("1/3") > 0 && phone.Line("暂无评论") > 0, phone.Screen);
+        phone.Send($"swipe {phone.Line(picture + "a.jpg")} left");
+        phone.Wait();
+        Assert.True(phone.Line(picture + "b.jpg") > 0 && phone.Line("2/3") > 0, phone.Screen);
+
+        phone.Tap("Handle_ImageContentLikeButtonTapped");
+        phone.Tap("发评论");
+        phone.Type("发评论", "好字");
+        phone.Tap("发送");
+        phone.Wait();
+        Assert.True(phone.Line("好字") > 0 && phone.Line("quan_like_bright.png") > 0 && phone.Line("暂无评论") == 0, phone.Screen);
+        var post = phone.Api("check/user/news", "userId=4&size=10", "13800000001")["data"][0];
+        Assert.Equal((1, true, 1), (post.Value<int>("goodCount"), post.Value<bool>("goodFlag"), post.Value<int>("commentCount")));
+    }
+
+    [Fact]
+    public void TheUserPagesImageMenuBlocksThePostsAuthor()
+    {
+        var phone = SignIn(PhoneHarness.Start(), "13800000001");
+        phone.Tap("首页");
+        phone.Wait();
+        phone.Tap("u2.png");
+        phone.Wait();
+        phone.Tap("速写一张");
+        phone.Wait();
+        phone.Tap("pagemorebtn.png");
+        phone.Tap("屏蔽作者");
+
+        Assert.Contains("[toast] 屏蔽成功", phone.Send("广告") + phone.Wait());
+        Assert.True(phone.Line("pagemorebtn.png") == 0, phone.Screen);
+        Assert.Empty(phone.Api("check/user/news", "userId=2&size=10", "13800000001")["data"]);
     }
 
     [Fact]

@@ -22,6 +22,9 @@ namespace client.LiteAVSDKLibrary
             set { SetValue(SourceProperty, value); }
         }
 
+        public bool AutoPlay { get => (bool)GetValue(AutoPlayProperty); set => SetValue(AutoPlayProperty, value); }
+        public bool Loop { get => (bool)GetValue(LoopProperty); set => SetValue(LoopProperty, value); }
+
         public event NotifyHandler Notifyed;
 
         public event EventHandler<VideoPlayerCommendEventArgs> CommendRequested;

@@ -30,9 +30,16 @@ namespace client.Views
             BindingContext = model;
 
             userTabs.UserID = model.ID;
-            userTabs.AddTab("作品", "check/user/news", UserTabsView.PostTemplate(ItemHandle_Tapped));
-            userTabs.AddTab("喜欢", "check/user/news/favourite", UserTabsView.PostTemplate(ItemHandle_Tapped));
+            userTabs.AddTab("作品", "check/user/news", new DataTemplate(LoadItemTemplate));
+            userTabs.AddTab("喜欢", "check/user/news/favourite", new DataTemplate(LoadItemTemplate));
+            new SwipeImageListener(imagePanel1, this);
+            new SwipeImageListener(imagePanel2, this);
         }
+
+        private void VideoMenuHandle_Tapped(object sender, EventArgs e) => model.VideoMenuVisible = !model.VideoMenuVisible;
+        private void ImageViewMenuHandle_Tapped(object sender, EventArgs e) => model.ImageViewMenuVisible = !model.ImageViewMenuVisible;
+        private void CloseImageViewHandle_Tapped(object sender, EventArgs e) => model.ImageViewVisible = false;
+        private void GoCommentHandle_Tapped(object sender, EventArgs e) => model.CommentEditPanelVisible = !model.CommentEditPanelVisible;
 
         private void VideoPageReturnHandle_Tapped(object sender, EventArgs e)
         {
@@ -63,24 +70,77 @@ namespace client.Views
         }
 
         /// <summary>
-        /// A tapped post opens on its own page.
+        /// A tapped post opens in this page's video or image view, its comments below it.
         /// </summary>
         private async void ItemHandle_Tapped(object sender, EventArgs e)
         {
             if ((sender as View)?.BindingContext is ContentModel content)
             {
-                await Navigation.PushAsync(new AroundContentViewPage(content, (v, c) => { }, null));
+                model.CommentContentData = content;
+                model.CommentList = null;
+                while (commentPanel.Children.Count > 1) commentPanel.Children.RemoveAt(1);
+                if (content.IsVideo)
+                {
+                    model.VideoViewContent = content;
+                    model.VideoVisible = true;
+                }
+                else
+                {
+                    model.ImageViewContent = content;
+                    model.CurrImageIndex = 0;
+                    model.TotalImageCount = content.Photos.Count;
+                    (model.CurrImagePanel == 1 ? image1 : image2).Source = ImageSource.FromUri(new Uri(content.Photos[0]));
+                    model.ImageViewVisible = true;
+                }
+                await LoadComments();
             }
         }
 
-        // No swipe listener is attached on this page; the callbacks have nothing to move.
-        public void OnLeftSwipe(View view) { }
-        public void OnRightSwipe(View view) { }
+        // The image view's two panels move between the open post's pictures, as on MainPage.
+        public void OnLeftSwipe(View view) { ImageTXToZero(view, true); }
+        public void OnRightSwipe(View view) { ImageTXToZero(view, true); }
         public void OnTopSwipe(View view) { }
         public void OnBottomSwipe(View view) { }
-        public void OnNothingSwiped(View view, SwipeOrientation orientation) { }
-        public void OnDrop(View view, SwipeOrientation orientation, double size) { }
-        public void OnStart(View view) { }
+        public void OnNothingSwiped(View view, SwipeOrientation orientation) { ImageTXToZero(view, false); }
+        public void OnDrop(View view, SwipeOrientation orientation, double size)
+        {
+            var other = view == imagePanel1 ? imagePanel2 : imagePanel1;
+            var tx = Device.RuntimePlatform == Device.Android ? view.TranslationX + size : size;
+            var index = model.CurrImageIndex + (tx > 0 ? -1 : 1);
+            if (tx == 0 || index < 0 || index >= model.ImageViewContent.Photos.Count)
+            {
+                view.TranslationX = 0;
+                return;
+            }
+            (other == imagePanel1 ? image1 : image2).Source = ImageSource.FromUri(new Uri(model.ImageViewContent.Photos[index]));
+            view.TranslationX = tx;
+            other.TranslationX = tx > 0 ? -Width + tx : Width + tx;
+        }
+        public void OnStart(View view)
+        {
+            if (this.AnimationIsRunning("ImageXSwipeEnd")) this.AbortAnimation("ImageXSwipeEnd");
+        }
+
+        /// <summary>
+        /// With viewSwitch the dragged panel leaves and the other one, showing the next or previous
+        /// picture, slides to 0; without it the dragged panel goes back and the other one away.
+        /// </summary>
+        private void ImageTXToZero(View v1, bool viewSwitch)
+        {
+            var v2 = v1 == imagePanel1 ? imagePanel2 : imagePanel1;
+            double start1 = v1.TranslationX, start2 = start1 > 0 ? -Width + start1 : Width + start1;
+            var animation = new Animation();
+            animation.Add(0, 1, new Animation(v => v1.TranslationX = v, start1, viewSwitch ? (start1 > 0 ? Width : -Width) : 0));
+            animation.Add(0, 1, new Animation(v => v2.TranslationX = v, start2, viewSwitch ? 0 : (start1 > 0 ? -Width : Width)));
+            animation.Commit(this, "ImageXSwipeEnd", length: 200, finished: (v, c) =>
+            {
+                if (viewSwitch && !c)
+                {
+                    model.CurrImagePanel = v1 == imagePanel1 ? 2 : 1;
+                    model.CurrImageIndex += start1 > 0 ? -1 : 1;
+                }
+            });
+        }
 
         // 点击查看视频下右上菜单删除菜单  *
         private async void VideoViewDelMenu_Tapped(object sender, EventArgs args)
