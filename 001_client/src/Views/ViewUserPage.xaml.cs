@@ -16,6 +16,7 @@ namespace client.Views
     public partial class ViewUserPage : ContentPage, SwipeLib.ISwipeCallBack
     {
         private ViewUserPageModel model;
+        private readonly ProfileContentViewer viewer;
         private bool commentListLoadMoreing;
 
         public ViewUserPage(ViewUserPageModel model)
@@ -27,8 +28,7 @@ namespace client.Views
             userTabs.UserID = model.ID;
             userTabs.AddTab("作品", "check/user/news", UserTabsView.PostTemplate(ItemHandle_Tapped));
             userTabs.AddTab("喜欢", "check/user/news/favourite", UserTabsView.PostTemplate(ItemHandle_Tapped));
-            new SwipeLib.SwipeImageListener(imagePanel1, this);
-            new SwipeLib.SwipeImageListener(imagePanel2, this);
+            viewer = new ProfileContentViewer(this, model, imagePanel1, image1, imagePanel2, image2);
         }
 
         private void VideoMenuHandle_Tapped(object sender, EventArgs e) => model.VideoMenuVisible = !model.VideoMenuVisible;
@@ -74,68 +74,19 @@ namespace client.Views
                 model.CommentContentData = content;
                 model.CommentList = null;
                 while (commentPanel.Children.Count > 1) commentPanel.Children.RemoveAt(1);
-                if (content.IsVideo)
-                {
-                    model.VideoViewContent = content;
-                    model.VideoVisible = true;
-                }
-                else
-                {
-                    model.ImageViewContent = content;
-                    model.CurrImageIndex = 0;
-                    model.TotalImageCount = content.Photos.Count;
-                    (model.CurrImagePanel == 1 ? image1 : image2).Source = ImageSource.FromUri(new Uri(content.Photos[0]));
-                    model.ImageViewVisible = true;
-                }
+                viewer.Open(content);
                 await HandleComment();
             }
         }
 
         // The image view's two panels move between the open post's pictures, as on MainPage.
-        public void OnLeftSwipe(View view) { ImageTXToZero(view, true); }
-        public void OnRightSwipe(View view) { ImageTXToZero(view, true); }
+        public void OnLeftSwipe(View view) { viewer.ImageTXToZero(view, true); }
+        public void OnRightSwipe(View view) { viewer.ImageTXToZero(view, true); }
         public void OnTopSwipe(View view) { }
         public void OnBottomSwipe(View view) { }
-        public void OnNothingSwiped(View view, SwipeLib.SwipeOrientation orientation) { ImageTXToZero(view, false); }
-        public void OnDrop(View view, SwipeLib.SwipeOrientation orientation, double size)
-        {
-            var other = view == imagePanel1 ? imagePanel2 : imagePanel1;
-            var tx = Device.RuntimePlatform == Device.Android ? view.TranslationX + size : size;
-            var index = model.CurrImageIndex + (tx > 0 ? -1 : 1);
-            if (tx == 0 || index < 0 || index >= model.ImageViewContent.Photos.Count)
-            {
-                view.TranslationX = 0;
-                return;
-            }
-            (other == imagePanel1 ? image1 : image2).Source = ImageSource.FromUri(new Uri(model.ImageViewContent.Photos[index]));
-            view.TranslationX = tx;
-            other.TranslationX = tx > 0 ? -Width + tx : Width + tx;
-        }
-        public void OnStart(View view)
-        {
-            if (this.AnimationIsRunning("ImageXSwipeEnd")) this.AbortAnimation("ImageXSwipeEnd");
-        }
-
-        /// <summary>
-        /// With viewSwitch the dragged panel leaves and the other one, showing the next or previous
-        /// picture, slides to 0; without it the dragged panel goes back and the other one away.
-        /// </summary>
-        private void ImageTXToZero(View v1, bool viewSwitch)
-        {
-            var v2 = v1 == imagePanel1 ? imagePanel2 : imagePanel1;
-            double start1 = v1.TranslationX, start2 = start1 > 0 ? -Width + start1 : Width + start1;
-            var animation = new Animation();
-            animation.Add(0, 1, new Animation(v => v1.TranslationX = v, start1, viewSwitch ? (start1 > 0 ? Width : -Width) : 0));
-            animation.Add(0, 1, new Animation(v => v2.TranslationX = v, start2, viewSwitch ? 0 : (start1 > 0 ? -Width : Width)));
-            animation.Commit(this, "ImageXSwipeEnd", length: 200, finished: (v, c) =>
-            {
-                if (viewSwitch && !c)
-                {
-                    model.CurrImagePanel = v1 == imagePanel1 ? 2 : 1;
-                    model.CurrImageIndex += start1 > 0 ? -1 : 1;
-                }
-            });
-        }
+        public void OnNothingSwiped(View view, SwipeLib.SwipeOrientation orientation) { viewer.ImageTXToZero(view, false); }
+        public void OnDrop(View view, SwipeLib.SwipeOrientation orientation, double size) { viewer.Drop(view, size); }
+        public void OnStart(View view) { viewer.Start(); }
 
         /// <summary>
         /// 视频屏蔽
