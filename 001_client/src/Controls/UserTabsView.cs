@@ -111,25 +111,7 @@ namespace client.Controls
                 }
                 foreach (var item in response.Data.ToObject<List<HttpAroundContentData>>().Where(a => !listData.OfType<ContentModel>().Any(c => c.ID == a.ID)))
                 {
-                    listData.Add(new ContentModel
-                    {
-                        ID = item.ID,
-                        Title = item.Title,
-                        AuthorID = item.UserID,
-                        Author = item.NickName,
-                        AuthorAvatar = item.UserAvatar,
-                        AroundID = item.QuanziID,
-                        AroundName = item.QuanziName,
-                        ShareCount = item.ShareCount,
-                        CommentCount = item.CommentCount,
-                        LikeCount = item.GoodCount,
-                        Liked = item.GoodFlag,
-                        Time = item.PublishTime,
-                        HotComment = item.HotComment,
-                        HotCommentAuthor = item.HotMan,
-                        Video = item.Video,
-                        Photos = item.Pics.Select(a => a.ImageUrl).ToList()
-                    });
+                    listData.Add(Post(item));
                 }
             }
             catch (Exception)
@@ -137,6 +119,27 @@ namespace client.Controls
                 UserDialogs.Instance.Toast(new ToastConfig("数据转换异常").SetBackgroundColor(App.ToastFailColor));
             }
         }
+
+        /// <summary>A post as the person and school pages list it.</summary>
+        public static ContentModel Post(HttpAroundContentData item) => new ContentModel
+        {
+            ID = item.ID,
+            Title = item.Title,
+            AuthorID = item.UserID,
+            Author = item.NickName,
+            AuthorAvatar = item.UserAvatar,
+            AroundID = item.QuanziID,
+            AroundName = item.QuanziName,
+            ShareCount = item.ShareCount,
+            CommentCount = item.CommentCount,
+            LikeCount = item.GoodCount,
+            Liked = item.GoodFlag,
+            Time = item.PublishTime,
+            HotComment = item.HotComment,
+            HotCommentAuthor = item.HotMan,
+            Video = item.Video,
+            Photos = item.Pics.Select(a => a.ImageUrl).ToList()
+        };
 
         /// <summary>
         /// A post tile: its cover and title, with a play mark on a video; a tap hands the tile to

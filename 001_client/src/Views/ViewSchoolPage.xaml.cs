@@ -219,25 +219,7 @@ namespace client.Views
                     case SchoolTab.Work:
                         foreach (var item in response.Data.ToObject<List<HttpAroundContentData>>().Where(a => itemIDs.Add(a.ID)))
                         {
-                            var content = new ContentModel
-                            {
-                                ID = item.ID,
-                                Title = item.Title,
-                                AuthorID = item.UserID,
-                                Author = item.NickName,
-                                AuthorAvatar = item.UserAvatar,
-                                AroundID = item.QuanziID,
-                                AroundName = item.QuanziName,
-                                ShareCount = item.ShareCount,
-                                CommentCount = item.CommentCount,
-                                LikeCount = item.GoodCount,
-                                Liked = item.GoodFlag,
-                                Time = item.PublishTime,
-                                HotComment = item.HotComment,
-                                HotCommentAuthor = item.HotMan,
-                                Video = item.Video,
-                                Photos = item.Pics.Select(a => a.ImageUrl).ToList()
-                            };
+                            var content = UserTabsView.Post(item);
                             AddItem(new SchoolWorkView(content, WorkHandle) { HeightRequest = 170, Margin = new Thickness(1) }, false);
                         }
                         break;
