@@ -541,6 +541,7 @@ namespace client
             {
                 // The handler is subscribed before sending, so a fast reply is not missed. It is
                 // removed again only if the request could not be sent.
+                WeiXinApiServices.Instance.OnBaseResp -= OnBaseResp;
                 WeiXinApiServices.Instance.OnBaseResp += OnBaseResp;
                 var result = WeiXinApiServices.Instance.SendAuthRequest();
                 if (!result)
