@@ -701,10 +701,10 @@ namespace client
                     if (model.ReplyUserID != commentModel.AuthorID)
                     {
                         model.ReplyUserID = commentModel.AuthorID;
-                        model.ReplyCommentID = commentModel.ID;
                         model.CommentContent = "";
                         model.CommentPlaceHold = "回复@" + commentModel.AuthorName;
                     }
+                    model.ReplyCommentID = commentModel.ID;
                     model.CommentEditPanelVisible = true;
                     commentTextBox.Focus();
                 });
@@ -816,7 +816,7 @@ namespace client
                 model.CommentEditPanelVisible = false;
                 model.CommentListIsNull = false;
                 model.CommentCount++;
-                var index = commentPanel.Children.Count - 1;
+                var index = 1;
                 // The new comment is built locally from the reply and the current user, so it
                 // appears without reloading the list. Its ID comes from the server's reply.
                 var commentData = new CommentModel
@@ -847,7 +847,7 @@ namespace client
                     model.CommentList.Insert(0, commentData);
                 }
                 var commentItem = new AroundDetailCommentItemView(commentData, ReplySomeOne, RemoveComment);
-                // The item view goes in just before the panel's last child.
+                // The item view goes in just after the panel's kept first child.
                 commentPanel.Children.Insert(index, commentItem);
                 model.CommentContentData.CommentCount++;
             }
