@@ -613,8 +613,8 @@ namespace client.Views
             string dId = dynamicId;
             int isAttribute = 0;
             int beginShowCommentCount = 0;
-            // The request runs on a pool thread. MContent's setter rebinds the page from that
-            // thread, so bound properties change off the UI thread.
+            // The request runs on a pool thread. MContent is set on the main thread, where its
+            // setter rebinds the page.
             Task.Run(() =>
             {
                 Response response = ApiHelper.GetAroundContent(token, uId, uId1, dId, isAttribute, beginShowCommentCount);
@@ -622,10 +622,12 @@ namespace client.Views
                 // is ignored here.
                 if (response.MCode == 1)
                 {
-                    MContent = response.MData;
-                    // The MContent setter has already called BindPageData, which calls
-                    // CommentList_Notify_Change, so this second call adds the swipe items again.
-                    CommentList_Notify_Change();
+                    MainThread.BeginInvokeOnMainThread(() =>
+                    {
+                        // The MContent setter calls BindPageData, which calls
+                        // CommentList_Notify_Change and adds the swipe items.
+                        MContent = response.MData;
+                    });
                 }
                 else if (response.MCode == 99)
                 {
@@ -661,6 +663,7 @@ namespace client.Views
                     {
                         foreach (CommentModel temp in commentContent.CommentList)
                         {
+                            MContent.CommentList.Add(temp);
                             AddCommentItem(temp);
                         }
                     }
@@ -952,11 +955,6 @@ namespace client.Views
             ShowAreaWidth = DeviceDisplay.MainDisplayInfo.Width;
             //可操作操作区高度
             HandleAreaHeight = Convert.ToDouble(this.Resources["CommentAndLikeAreaHeight"]);
-            //实例化播放器
-            player1 = new LiteAVSDKLibrary.VideoPlayer();
-            // player1 is replaced with a new instance inside p1; the instance created in
-            // InitializeComponent stays in p1 too, and only it has the Notifyed handler.
-            p1.Children.Add(player1);
             //最大遮盖高度
             MaxImageViewMaskHeight = 85;
             //初始化加载数据
@@ -1029,15 +1027,15 @@ namespace client.Views
         }
         private void CommentTabHandle_Tapped(object sender, EventArgs e)
         {
-            // The scroll target is the current offset plus the comment panel's Y inside the tab
-            // grid, and it jumps without animation.
-            mainScroll.ScrollToAsync(0, mainScroll.ScrollY+ commentPanel.Y, false);
+            // The scroll target is the tab grid's Y in the scroll content plus the comment panel's
+            // Y inside the tab grid, and it jumps without animation.
+            mainScroll.ScrollToAsync(0, ((View)commentPanel.Parent).Y + commentPanel.Y, false);
         }
 
         private void LikeTabHandle_Tapped(object sender, EventArgs e)
         {
-            // The like tab adds the like animation box's Y to the comment tab target.
-            mainScroll.ScrollToAsync(0, mainScroll.ScrollY + commentPanel.Y + likeAnimationBox.Y, false);
+            // The like list shares the comment panel's row, so the like tab uses the same target.
+            mainScroll.ScrollToAsync(0, ((View)commentPanel.Parent).Y + commentPanel.Y, false);
         }
         #endregion
         #region 图片展示
@@ -1552,6 +1550,7 @@ namespace client.Views
             set
             {
                 commentContent = value;
+                OnPropertyChanged();
                 // A null or empty string marks the comment as empty; whitespace-only text does
                 // not.
                 CommentIsNull = commentContent == null || commentContent == "";
