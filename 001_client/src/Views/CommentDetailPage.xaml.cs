@@ -207,11 +207,9 @@ namespace client.Views
                 }
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    // Draft text and the target are only reset when the author changes, so
-                    // reopening the panel for the same author keeps what was typed. The match is
-                    // by author, not by comment: two comments by the same author share one draft
-                    // and keep the first ReplyCommentID.
-                    if (model.ReplyUserID != commentModel.AuthorID)
+                    // Draft text and the target are only reset when the author or the comment
+                    // changes, so reopening the panel for the same comment keeps what was typed.
+                    if (model.ReplyUserID != commentModel.AuthorID || model.ReplyCommentID != commentModel.ID)
                     {
                         model.ReplyUserID = commentModel.AuthorID;
                         model.ReplyCommentID = commentModel.ID;
@@ -283,6 +281,10 @@ namespace client.Views
                 model.CommentEditPanelVisible = false;
                 //network ok
                 var newComment = result.Data.ToObject<HttpCommentData>();
+                if (model.CommentList == null)
+                {
+                    model.CommentList = new List<CommentModel>();
+                }
                 var containerName = string.Empty;
                 if(newComment.CommentID == model.Comment.ID)
                 {
