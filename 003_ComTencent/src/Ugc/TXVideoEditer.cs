@@ -2405,8 +2405,8 @@ namespace Com.Tencent.Ugc {
 
 		/// <summary>
 		/// Only a weak reference to the implementor is held, so once nothing else keeps it alive
-		/// this getter returns null and the next set of TextureCustomProcess builds a fresh
-		/// implementor with no handler copied over.
+		/// this getter returns null. The setter stores here the implementor it shares with the
+		/// TextureDestroyed event.
 		/// </summary>
 		WeakReference? weak_implementor_TextureCustomProcess;
 
@@ -2424,29 +2424,31 @@ namespace Com.Tencent.Ugc {
 		}
 
 		/// <summary>
-		/// Setting this property only stores the delegate on an implementor. It never calls
-		/// SetCustomVideoProcessListener, so the Java side receives this handler only if the same
-		/// implementor was also registered through the TextureDestroyed event or passed in
-		/// directly.
+		/// Setting this property stores the delegate on the implementor shared with the
+		/// TextureDestroyed event. If none exists yet, one is created and registered through
+		/// SetCustomVideoProcessListener.
 		/// </summary>
 		public TXVideoCustomProcessOnTextureCustomProcessHandler? TextureCustomProcess {
 			// ImplTextureCustomProcess is read twice here, and the weak target can be collected
 			// between the two reads.
 			get { return ImplTextureCustomProcess == null ? null : ImplTextureCustomProcess.OnTextureCustomProcessHandler; }
 			set {
-				// The getter result is copied to a local so the null check and the assignment act
-				// on the same object.
-				var l = ImplTextureCustomProcess;
-				if (l == null)
-					ImplTextureCustomProcess = l = new ITXVideoCustomProcessListenerImplementor (this);
+				// The shared weak target is copied to a local so the null check and the assignment
+				// act on the same object.
+				var l = weak_implementor_SetCustomVideoProcessListener?.Target as ITXVideoCustomProcessListenerImplementor;
+				if (l == null) {
+					l = new ITXVideoCustomProcessListenerImplementor (this);
+					weak_implementor_SetCustomVideoProcessListener = new WeakReference (l, true);
+					SetCustomVideoProcessListener (l);
+				}
+				ImplTextureCustomProcess = l;
 				l.OnTextureCustomProcessHandler = value;
 			}
 		}
 
 		/// <summary>
-		/// This field is separate from weak_implementor_TextureCustomProcess. TextureDestroyed and
-		/// TextureCustomProcess can therefore end up on two different implementor objects, and only
-		/// the one the event registers is handed to Java.
+		/// This field holds the implementor handed to Java. Both TextureDestroyed and
+		/// TextureCustomProcess reuse it while it is alive, so they share one implementor.
 		/// </summary>
 		WeakReference? weak_implementor_SetCustomVideoProcessListener;
 
