@@ -550,6 +550,7 @@ namespace Com.Tencent.Cos.Xml.Transfer {
 				if (impl == null) {
 					impl = __CreateIOnSignatureListenerImplementor ();
 					ImplSignature = impl;
+					SetOnSignatureListener (impl);
 				}
 				impl.Handler = value;
 			}
