@@ -464,6 +464,7 @@ namespace Com.Tencent.Cos.Xml.Transfer
 				var l = ImplSignature;
 				if (l == null) {
 					l = new IOnSignatureListenerImplementor ();
+					SetOnSignatureListener (l);
 					ImplSignature = l; 
 				}
 				l.Handler = value;
