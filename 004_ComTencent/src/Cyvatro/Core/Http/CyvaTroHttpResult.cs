@@ -38,9 +38,9 @@ namespace Com.Tencent.Cyvatro.Core.Http {
 			[Register ("isSuccessful", "()Z", "GetIsSuccessfulHandler")]
 			get {
 				const string __id = "isSuccessful.()Z";
-				// A nonvirtual call always runs HttpResult's own isSuccessful, even on an instance
-				// of a Java subclass.
-				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
+				// The call dispatches to the isSuccessful implementation of the actual Java
+				// instance.
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 			}
 		}
 
