@@ -783,15 +783,15 @@ namespace client.Views
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    // The draft is cleared only when the reply target changes, so tapping the same
-                    // author again keeps the text already typed.
+                    // The draft is cleared only when the author replied to changes, so tapping the
+                    // same author again keeps the text already typed.
                     if (model.ReplyUserID != commentModel.AuthorID)
                     {
                         model.ReplyUserID = commentModel.AuthorID;
-                        model.ReplyCommentID = commentModel.ID;
                         model.CommentContent = "";
                         model.CommentPlaceHold = "回复@" + commentModel.AuthorName;
                     }
+                    model.ReplyCommentID = commentModel.ID;
                     model.CommentEditPanelVisible = true;
                     commentTextBox.Focus();
                 });

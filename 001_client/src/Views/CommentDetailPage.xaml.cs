@@ -229,7 +229,7 @@ namespace client.Views
 
         void GoCommentHandle_Tapped(object sender, EventArgs e)
         {
-            if (model.ReplyUserID != model.Comment.AuthorID)
+            if (model.ReplyUserID != model.Comment.AuthorID || model.ReplyCommentID != model.Comment.ID)
             {
                 model.ReplyUserID = model.Comment.AuthorID;
                 model.ReplyCommentID = model.Comment.ID;

@@ -55,10 +55,10 @@ namespace client.Views
             if (model.ReplyUserID != commentModel.AuthorID)
             {
                 model.ReplyUserID = commentModel.AuthorID;
-                model.ReplyCommentID = commentModel.ID;
                 model.CommentContent = "";
                 model.CommentPlaceHold = "回复@" + commentModel.AuthorName;
             }
+            model.ReplyCommentID = commentModel.ID;
             model.CommentEditPanelVisible = true;
         }
 
