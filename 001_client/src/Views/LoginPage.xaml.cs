@@ -296,6 +296,7 @@ namespace client.Views
             }
             // Subscribe before sending the request so the callback cannot be missed. If the send
             // fails, the handler is removed again so it does not stay attached.
+            WeiXinApiServices.Instance.OnBaseResp -= OnBaseResp;
             WeiXinApiServices.Instance.OnBaseResp += OnBaseResp;
             if (!WeiXinApiServices.Instance.SendAuthRequest())
             {
