@@ -312,8 +312,8 @@ public class TXUGCRecord : global::Java.Lang.Object, global::Com.Tencent.Ugc.TXU
 	}
 
 	/// <summary>
-	/// Tracked separately from weak_implementor_SetVideoProcessListener, so the implementor held
-	/// here is a different object from the one the events use.
+	/// Holds the implementor that the setter shares with the events through
+	/// weak_implementor_SetVideoProcessListener.
 	/// </summary>
 	WeakReference? weak_implementor_TextureCustomProcess;
 	TXUGCRecord.IVideoCustomProcessListenerImplementor? ImplTextureCustomProcess {
@@ -338,14 +338,16 @@ public class TXUGCRecord : global::Java.Lang.Object, global::Com.Tencent.Ugc.TXU
 				return null;
 			}
 		}
-		// The first assignment creates an implementor and keeps it only through a weak reference.
-		// Later assignments replace the handler on that same object for as long as it is alive.
+		// The implementor the events registered is reused while it is alive; else one is created
+		// and registered through SetVideoProcessListener.
 		set {
-			TXUGCRecord.IVideoCustomProcessListenerImplementor? impl = ImplTextureCustomProcess;
+			TXUGCRecord.IVideoCustomProcessListenerImplementor? impl = weak_implementor_SetVideoProcessListener?.Target as TXUGCRecord.IVideoCustomProcessListenerImplementor;
 			if (impl == null) {
 				impl = new TXUGCRecord.IVideoCustomProcessListenerImplementor (this);
-				ImplTextureCustomProcess = impl;
+				weak_implementor_SetVideoProcessListener = new WeakReference (impl, true);
+				SetVideoProcessListener (impl);
 			}
+			ImplTextureCustomProcess = impl;
 			impl.OnTextureCustomProcessHandler = value;
 		}
 	}
