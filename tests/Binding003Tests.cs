@@ -169,4 +169,25 @@ public class Binding003Tests {
 		Assert.Equal (2004, got.P1);
 		Assert.Equal (new[] { "com/tencent/rtmp/TXVodPlayer setVodListener.(Lcom/tencent/rtmp/ITXVodPlayListener;)V null" }, removed);
 	}
+
+	[Fact]
+	public void JavaTextureCallsReachTheEditorsAndRecordersTextureHandlers ()
+	{
+		var app = App ();
+		var editer = new TXVideoEditer (app);
+		var destroyed = 0;
+		editer.TextureDestroyed += (s, e) => destroyed++;
+		editer.TextureCustomProcess = (texture, width, height, timestamp) => texture + 1;
+		var record = TXUGCRecord.GetInstance (app);
+		record.TextureCustomProcess = (texture, width, height) => texture + 2;
+
+		// The listeners Java was handed last.
+		var toEditer = (IJavaObject) JavaSide.LastArguments ("com/tencent/ugc/TXVideoEditer", "setCustomVideoProcessListener.(Lcom/tencent/ugc/TXVideoEditer$TXVideoCustomProcessListener;)V") [0];
+		var toRecord = (IJavaObject) JavaSide.LastArguments ("com/tencent/ugc/TXUGCRecord", "setVideoProcessListener.(Lcom/tencent/ugc/TXUGCRecord$VideoCustomProcessListener;)V") [0];
+
+		Assert.Equal (8, JavaSide.Invoke (toEditer, "onTextureCustomProcess", "(IIIJ)I", 7, 720, 1280, 40L));
+		JavaSide.Invoke (toEditer, "onTextureDestroyed", "()V");
+		Assert.Equal (1, destroyed);
+		Assert.Equal (9, JavaSide.Invoke (toRecord, "onTextureCustomProcess", "(III)I", 7, 720, 1280));
+	}
 }

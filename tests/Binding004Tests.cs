@@ -160,4 +160,21 @@ public class Binding004Tests {
 		Assert.Equal (new[] { (512L, 2048L) }, progress.Calls);
 		Assert.Equal (completed, Assert.Single (state.States).Handle);
 	}
+
+	[Fact]
+	public void JavaAsksTheTasksAndTheUploadServicesSignatureHandlersToSign ()
+	{
+		var request = new PutObjectRequest (Bucket, "video/1.mp4", "/sdcard/1.mp4");
+		var task = new TransferManager (NewService (), null).Upload (Bucket, "video/1.mp4", "/sdcard/1.mp4", null);
+		task.Signature = r => r == request ? "task-sign" : null;
+		var upload = new UploadService (NewService (), Bucket, "video/1.mp4", "/sdcard/1.mp4", 1048576, null);
+		upload.Signature = r => r == request ? "upload-sign" : null;
+
+		// The listeners Java was handed last.
+		var toTask = (IJavaObject) JavaSide.LastArguments ("com/tencent/cos/xml/transfer/COSXMLTask", "setOnSignatureListener.(Lcom/tencent/cos/xml/transfer/COSXMLTask$OnSignatureListener;)V") [0];
+		var toUpload = (IJavaObject) JavaSide.LastArguments ("com/tencent/cos/xml/transfer/UploadService", "setOnSignatureListener.(Lcom/tencent/cos/xml/transfer/UploadService$OnSignatureListener;)V") [0];
+
+		Assert.Equal ("task-sign", JavaSide.Invoke (toTask, "onGetSign", "(Lcom/tencent/cos/xml/model/CosXmlRequest;)Ljava/lang/String;", request));
+		Assert.Equal ("upload-sign", JavaSide.Invoke (toUpload, "onGetSign", "(Lcom/tencent/cos/xml/model/CosXmlRequest;)Ljava/lang/String;", request));
+	}
 }
