@@ -104,6 +104,57 @@ public class PostCommentJobTests
     }
 
     [Fact]
+    public void AReplyGoesToTheCommentTappedLastThoughOneAuthorWroteBoth()
+    {
+        var phone = OnPost1();
+        phone.Tap("发评论");
+        phone.Type("发评论", "画得真不错");
+        phone.Tap("发送");
+        phone.Wait();
+        // Both comments are 小明's.
+        phone.Tap("光影处理得真好");
+        phone.Wait();
+        phone.Tap("画得真不错");
+        phone.Wait();
+        phone.Type("回复@小明", "谢谢");
+        phone.Tap("发送");
+        phone.Wait();
+        var comments = phone.Api("quanzi/news/comment/list", "newsId=1&size=10", Member1)["data"];
+        Assert.Equal((2, 1), ((int)comments.Single(c => (int)c["id"] == 1)["commentCount"], (int)comments.Single(c => (string)c["content"] == "画得真不错")["commentCount"]));
+    }
+
+    [Fact]
+    public void TheVideoSheetShowsNewCommentsFirstAndRepliesToTheOneTappedLast()
+    {
+        var phone = HomeAccountJobTests.SignIn(PhoneHarness.Start(), Member1);
+        phone.Tap("首页");
+        phone.Wait();
+        phone.Tap("学期汇报演出");
+        phone.Wait();
+        phone.Tap("VideoCommentHandle_Tapped");
+        phone.Wait();
+        foreach (var text in new[] { "第一条", "第二条", "第三条" })
+        {
+            phone.Tap("发评论");
+            phone.Wait();
+            phone.Type("发评论", text);
+            phone.Tap("发送");
+            phone.Wait();
+        }
+        Assert.True(phone.Line("第三条") < phone.Line("第二条") && phone.Line("第二条") < phone.Line("第一条"), phone.Screen);
+        // All three are 小明's.
+        phone.Tap("第三条");
+        phone.Wait();
+        phone.Tap("第一条");
+        phone.Wait();
+        phone.Type("回复@", "谢谢");
+        phone.Tap("发送");
+        phone.Wait();
+        var comments = phone.Api("quanzi/news/comment/list", "newsId=5&size=10", Member1)["data"];
+        Assert.Equal(1, (int)comments.Single(c => (string)c["content"] == "第一条")["commentCount"]);
+    }
+
+    [Fact]
     public void IDeleteMyOwnCommentAndOnlyMine()
     {
         var phone = OnPost1();
