@@ -2,8 +2,8 @@ using System;
 
 namespace Com.Tencent.Cos.Xml {
 	public partial class CosXmlService {
-		// Cached marshaling delegates of the methods in CosXmlService.2.cs to .7.cs, one per Java
-		// method, each filled by its Get...Handler method.
+		// Cached marshaling delegates of the methods in the other CosXmlService pieces after
+		// CosXmlService.cs, one per Java method, each filled by its Get...Handler method.
 		static Delegate? cb_deleteBucketLifecycleAsync_Lcom_tencent_cos_xml_model_bucket_DeleteBucketLifecycleRequest_Lcom_tencent_cos_xml_listener_CosXmlResultListener_;
 		static Delegate? cb_deleteBucketReplicationAsync_Lcom_tencent_cos_xml_model_bucket_DeleteBucketReplicationRequest_Lcom_tencent_cos_xml_listener_CosXmlResultListener_;
 		static Delegate? cb_deleteBucketReplication_Lcom_tencent_cos_xml_model_bucket_DeleteBucketReplicationRequest_;
