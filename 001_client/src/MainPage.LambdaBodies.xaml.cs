@@ -17,8 +17,8 @@ namespace client
         /// <summary>
         /// Opacity setter used as an animation step for the error panel.
         /// </summary>
-        void te(double v) { wxErrorPanel.Opacity = v; }
-        bool tf()
+        void SetWxErrorPanelOpacity(double v) { wxErrorPanel.Opacity = v; }
+        bool CountDownVerifyWait()
         {
             // Timer callback: returning false stops the timer and re-enables the request once the
             // wait reaches zero. The wait must be above zero when the timer starts, or it never
@@ -31,7 +31,7 @@ namespace client
             return true;
         }
         
-        bool tg()
+        bool CountDownVerifyWait1()
         {
             // Same countdown for the second verification button, using its own counter and flag.
             if (--model.VerifyWaitSeconds1 == 0)
@@ -45,12 +45,12 @@ namespace client
         /// <summary>
         /// Selects the category whose ID matches the current home selection.
         /// </summary>
-        bool th(ContentCategoryModel a) { return a.ID == model.HomeCategorySelectedID; }
-        bool ti(ContentCategoryModel a) { return a.ID == model.LiteraryCategorySelectedID; }
-        bool tj(ContentCategoryModel a) { return a.ID == model.LiteraryCategorySelectedID; }
+        bool IsHomeCategorySelected(ContentCategoryModel a) { return a.ID == model.HomeCategorySelectedID; }
+        bool IsLiteraryCategorySelected(ContentCategoryModel a) { return a.ID == model.LiteraryCategorySelectedID; }
+        bool IsLiteraryCategorySelected1(ContentCategoryModel a) { return a.ID == model.LiteraryCategorySelectedID; }
 
-        void tm() { SwitchAddPanel(default); }
-        void tx()
+        void ToggleAddPanel() { SwitchAddPanel(default); }
+        void ToggleImageViewLike()
         {
             if (string.IsNullOrEmpty(App.Token))
             {
@@ -132,10 +132,10 @@ namespace client
             });
         }
 
-        void tz(double v) { imageViewLikeAnimationBox.Scale = v; }
-        void ua(double v) { imageViewLikeAnimationBox.Opacity = v; }
-        void ub(double v, bool c) { if (!c) { imageViewLikeAnimationBox.IsVisible = false; } }
-        void uc()
+        void SetImageViewLikeBoxScale(double v) { imageViewLikeAnimationBox.Scale = v; }
+        void SetImageViewLikeBoxOpacity(double v) { imageViewLikeAnimationBox.Opacity = v; }
+        void HideImageViewLikeBoxWhenDone(double v, bool c) { if (!c) { imageViewLikeAnimationBox.IsVisible = false; } }
+        void ToggleVideoLike()
         {
             // Same sign-in gate as the picture like: blocks until the login panel signals, so it
             // must run off the main thread.
@@ -204,8 +204,8 @@ namespace client
                 }
             });
         }
-        void ue(double v) { videoLikeAnimationBox.Scale = v; }
-        void uf(double v) { videoLikeAnimationBox.Opacity = v; }
-        void ug(double v, bool c) { if (!c) { videoLikeAnimationBox.IsVisible = false; } }
+        void SetVideoLikeBoxScale(double v) { videoLikeAnimationBox.Scale = v; }
+        void SetVideoLikeBoxOpacity(double v) { videoLikeAnimationBox.Opacity = v; }
+        void HideVideoLikeBoxWhenDone(double v, bool c) { if (!c) { videoLikeAnimationBox.IsVisible = false; } }
     }
 }
