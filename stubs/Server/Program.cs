@@ -79,7 +79,7 @@ CircleMessage Tell(int toUserId, int msgType, Circle c, string content, bool act
     return m;
 }
 
-// §1 User / auth
+// User / auth
 foreach (var purpose in new[] { "login", "forget" })
     N($"verifyCenter/{purpose}/vcode", r =>
     {
@@ -117,7 +117,7 @@ N("check/intro", r =>
     return u == null ? Fail(404, "用户不存在") : Ok(S.ViewInfo(u, r.Me));
 });
 
-// §2 Content, categories and app-level routes
+// Content, categories and app-level routes
 N("base/fieldType/list", r => Ok(S.Categories.Select(c => new { value = c.Value, label = c.Label, options = Array.Empty<object>() }).ToList()));
 N("news/list", r =>
 {
@@ -132,7 +132,7 @@ N("location/city/get", r =>
 });
 N("version/android", r => Ok(new { value = S.AppVersion.Value, extValue = S.AppVersion.ExtValue }));
 
-// §3 Quanzi: feeds, posts, likes, comments
+// Quanzi: feeds, posts, likes, comments
 R("quanzi/news/list/quanzi/all", r => Posts(r, S.Posts.Where(p => S.MemberOf(p.QuanziId, r.Me!.Id) != null)));
 R("quanzi/news/list/quanzi", r =>
 {
@@ -219,7 +219,7 @@ R("quanzi/news/delete", r =>
     return Ok(null, "删除成功");
 });
 
-// §4 Quanzi: circles, membership, circle messages
+// Quanzi: circles, membership, circle messages
 R("quanzi/list", r =>
 {
     var mine = S.Members.Where(m => m.UserId == r.Me!.Id).Select(m =>
@@ -280,7 +280,7 @@ R("quanzi/message/done", r =>
     return Ok(null, "已处理");
 });
 
-// §5 Report, tip-off and block
+// Report, tip-off and block
 R("tipoff/news/trash", r =>
 {
     var p = PostOf(r);
@@ -297,10 +297,10 @@ R("tipoff/user/black", r =>
     return Ok(null, "屏蔽成功");
 });
 
-// §6 Follow
+// Follow
 R("follow/user", r => Follow(r, S.UserOf(r.Int("userId"))));
 
-// §7 Schools (orgs), courses, sign-in
+// Schools (orgs), courses, sign-in
 N("org/list", r =>
 {
     var cat = S.Categories.FirstOrDefault(c => c.Label == r.Str("fieldType"));
@@ -330,7 +330,7 @@ R("sign/class/in", r =>
     return Ok(null, $"签到成功：{c.Title}，剩余{c.CourseHours - e.HoursConsumed}课时");
 });
 
-// §8 Orders and payment
+// Orders and payment
 R("order/course/buy", r =>
 {
     var c = S.Courses.FirstOrDefault(x => x.Id == r.Int("courseId"));
@@ -349,7 +349,7 @@ R("order/refund", r =>
     return Ok(null, "退款申请已提交");
 });
 
-// §9 Upload and video
+// Upload and video
 foreach (var path in new[] { "uploadCenter/file/upload", "uploadCenter/image/json/upload" })
     R(path, r =>
     {
@@ -375,7 +375,7 @@ app.MapGet("/files/{name}", async (string name) =>
 });
 R("video/upload/signature", r => Ok($"stand-in-signature-{r.Me!.Id}-{DateTime.Now.Ticks:x}"));
 
-// §10 Routes of the pages written for the missing ones
+// Routes of the profile, security, circle, report, follow, order, bill, class and message pages
 R("user/info/update", r =>
 {
     var u = r.Me!;
