@@ -256,7 +256,7 @@ namespace client
             #region 刘海屏兼容处理
             // Safe area insets come from the iOS page configuration and are read again each time
             // the page appears.
-            App.SafeArea = Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SafeAreaInsets((this as Page).On<Xamarin.Forms.PlatformConfiguration.iOS>());
+            App.SafeArea = Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SafeAreaInsets(On<Xamarin.Forms.PlatformConfiguration.iOS>());
             model.ReLoadSafeArea();
             #endregion
 

@@ -455,7 +455,7 @@ namespace Java.Interop
 			foreach (var type in ParameterTypes (sig)) {
 				var v = args [values.Count];
 				object value = type [0] switch {
-					'Z' => (object) v.z, 'B' => v.b, 'C' => v.c, 'S' => v.s, 'I' => v.i, 'J' => v.j, 'F' => v.f, 'D' => v.d, _ => v.l,
+					'Z' => v.z, 'B' => v.b, 'C' => v.c, 'S' => v.s, 'I' => v.i, 'J' => v.j, 'F' => v.f, 'D' => v.d, _ => v.l,
 				};
 				rendered.Add (Render (type, value));
 				values.Add (value is IntPtr h ? ValueOf (h) : value);

@@ -397,7 +397,7 @@ namespace Phone
             }
             // The stand-ins' lists take a tap on an item by name (SfListView's RaiseItemTapped).
             var tapped = list.GetType().GetMethod("RaiseItemTapped");
-            return tapped == null ? (Action)null : () => tapped.Invoke(list, new[] { item });
+            return tapped == null ? null : () => tapped.Invoke(list, new[] { item });
         }
     }
 }

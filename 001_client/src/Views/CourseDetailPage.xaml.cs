@@ -81,7 +81,7 @@ namespace client.Views {
 				// Fits the image to the screen width less 15 on each side. For example, width 375
 				// gives 345; an image of 690x1380 (ratio 0.5) gives height 690. A zero width gives
 				// Infinity and zero on both sides gives NaN, and both are skipped.
-				var height = (MainPage.ScreenWidth - 30) / ((double)e.ImageInformation.OriginalWidth / (double)e.ImageInformation.OriginalHeight);
+				var height = (MainPage.ScreenWidth - 30) / ((double)e.ImageInformation.OriginalWidth / e.ImageInformation.OriginalHeight);
 				if(!double.IsInfinity(height) && !double.IsNaN(height)) {
 					photoBox.HeightRequest = height;
 				}

@@ -153,7 +153,7 @@ namespace client.Views
                 var animation = new Animation();
                 animation.Add(0, 1, new Animation(v => wxErrorPanel.Opacity = v, wxErrorPanel.Opacity, 1));
                 // Fades the error banner in over 300 ms, with a frame every 16 ms.
-                animation.Commit((IAnimatable)this, "WxErrorShow", 16, 300);
+                animation.Commit(this, "WxErrorShow", 16, 300);
                 // The banner stays up for 3 seconds. It is then hidden at once, with no fade out.
                 await Task.Delay(3000);
                 wxErrorPanel.Opacity = 0;
