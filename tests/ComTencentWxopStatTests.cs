@@ -2,7 +2,7 @@ using Com.Tencent.Wxop.Stat;
 using Xunit;
 
 [Collection ("jni")]
-public class Binding002Tests {
+public class ComTencentWxopStatTests {
 	[Fact]
 	public void TrackCustomEventReachesJavaWithItsSignatureAndArguments ()
 	{

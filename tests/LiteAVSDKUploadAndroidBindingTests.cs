@@ -14,7 +14,7 @@ using Java.Interop;
 using Xunit;
 
 [Collection ("jni")]
-public class Binding004Tests {
+public class LiteAVSDKUploadAndroidBindingTests {
 	const string Bucket = "examplebucket-1250000000";
 
 	static CosXmlService NewService () => new CosXmlService (null, null, new SessionCredentialProvider ());

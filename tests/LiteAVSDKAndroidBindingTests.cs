@@ -10,7 +10,7 @@ using Java.Interop;
 using Xunit;
 
 [Collection ("jni")]
-public class Binding003Tests {
+public class LiteAVSDKAndroidBindingTests {
 	// The Context an Activity hands to the SDK.
 	static Context App () => Java.Lang.Object.GetObject<Context> (JNIEnv.StartCreateInstance ("android/app/Application", "()V"), JniHandleOwnership.TransferLocalRef);
 
