@@ -12,7 +12,7 @@
 //   phone.Screen / phone.Output           // the page shown last (numbered lines) / all printed by the last command
 //   phone.Line("text")                    // that line's number on the screen, 0 when none
 //   phone.Api("order/list", "page=1", user: "13800000001")   // the server's {code, message, data}, signed in as a seed user
-//   phone.SmsCode("13800000001")          // the last SMS code the server printed for that phone
+//   phone.SmsCode("13800000001")          // the last SMS code the server printed for that phone since Start()
 //   PhoneHarness.DataDir                  // the phone's folder (PHONE_DATA_DIR; Pictures, Videos, Music inside)
 // Each Send waits until the phone has handled the line and shown the page (or a dialog); network
 // work a tap starts is done after Wait(). A dialog takes the next line as its answer: Send("1").
@@ -62,7 +62,7 @@ public sealed class PhoneHarness
     readonly Capture screen = new Capture(), console = new Capture();
     readonly object gate = new object();
     readonly BlockingCollection<IHost> built = new BlockingCollection<IHost>();
-    int sent, idle, printed;
+    int sent, idle, printed, smsFrom;
     Thread main;
     IHost server;
 
@@ -87,6 +87,8 @@ public sealed class PhoneHarness
     public static PhoneHarness Start()
     {
         phone ??= new PhoneHarness();
+        // Codes an earlier test's server sent are not valid on the new one.
+        phone.smsFrom = phone.console.Length;
         phone.StartServer();
         phone.Launch(true);
         return phone;
@@ -188,9 +190,9 @@ public sealed class PhoneHarness
         return JObject.Parse(http.GetStringAsync(route + (query == "" ? "" : "?" + query)).Result);
     }
 
-    /// <summary>The last SMS code the server printed for that phone.</summary>
+    /// <summary>The last SMS code the server printed for that phone since Start().</summary>
     public string SmsCode(string phoneNumber) =>
-        Regex.Matches(console.Since(0), $@"\[SMS\] to {phoneNumber} \(\w+\): (\d+)").LastOrDefault()?.Groups[1].Value;
+        Regex.Matches(console.Since(smsFrom), $@"\[SMS\] to {phoneNumber} \(\w+\): (\d+)").LastOrDefault()?.Groups[1].Value;
 
     sealed class Capture : TextWriter
     {
