@@ -1,7 +1,11 @@
 // The home feed's categories and paging, and the account jobs: login by password
 // or SMS code, logout, WeChat login, password reset, the token kept over a restart.
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Threading;
+using client;
+using Xamarin.Forms;
 using Xunit;
 
 [Collection("phone")]
@@ -63,9 +67,17 @@ public class HomeAccountJobTests
     [Fact]
     public void LoginByPasswordShowsTheUser()
     {
-        var phone = SignIn(PhoneHarness.Start(), "13800000001");
+        var phone = PhoneHarness.Start();
+        // The tab tapped waits for the login off the main thread; the bound tab changes on it.
+        var offMainThread = new List<bool>();
+        ((INotifyPropertyChanged)MainPage.Current.BindingContext).PropertyChanged += (s, e) =>
+        {
+            if (e.PropertyName == "NavType") offMainThread.Add(Device.IsInvokeRequired);
+        };
+        SignIn(phone, "13800000001");
 
         Assert.True(phone.Line("小明") > 0 && phone.Line("ID：1") > 0, phone.Screen);
+        Assert.Equal(new[] { false }, offMainThread);
     }
 
     [Fact]

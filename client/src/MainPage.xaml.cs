@@ -439,11 +439,10 @@ namespace client
                     }
                 }
 
-                // NavType is set from the worker thread, before the UI work that is posted below.
-                model.NavType = newNav;
-
+                // NavType is bound to the page, so it is set on the main thread, before the UI work.
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    model.NavType = newNav;
                     switch (newNav)
                     {
                         case MainNavType.Home:
