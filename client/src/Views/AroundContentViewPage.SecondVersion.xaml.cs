@@ -790,7 +790,8 @@ namespace client.Views
                             Byid = ""
                         });
                         // A missing or stopped player is prepared from the URL again; a live one
-                        // is rewound and resumed instead, which keeps its buffer.
+                        // is rewound and resumed instead, which keeps its buffer, and skips the
+                        // toggle below, which would pause it again.
                         if (BPlayer == null || BPlayer.CurrentState == LiteAVSDKLibrary.Enumerations.VideoPlaybackStates.VideoPlaybackStateStopped)
                         {
                             BPlayerPrepare();
@@ -800,6 +801,7 @@ namespace client.Views
                             BPlayer.Seek(1);
                             BPlayer.Play();
                             PlayStatus = true;
+                            return;
                         }
                     }
                     //播放
