@@ -193,8 +193,8 @@ namespace client.Views
                         return;
                     }
                 }
-                // The flag is cleared only by the non-indicator path of GetAroundActiveData. That
-                // path is the one used here, with showIndicate set to false.
+                // GetAroundActiveData clears the flag once its request is done, with the
+                // indicator shown here or not.
                 aroundActiveLoadMoreing = true;
                 aroundActiveBeforeLoadMoreCount = currCount;
                 aroundActiveLoadMoreTime = DateTime.Now;
